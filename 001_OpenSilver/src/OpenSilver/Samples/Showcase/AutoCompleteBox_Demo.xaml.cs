@@ -1,0 +1,13 @@
+using System.Windows.Controls;
+
+namespace OpenSilver.Samples.Showcase
+{
+    public sealed partial class AutoCompleteBox_Demo : UserControl
+    {
+        public AutoCompleteBox_Demo()
+        {
+            // Loads the XAML card; until this runs, the autoCompleteBox field is null.
+            this.InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace OpenSilver.Samples.Showcase
+{
+    partial class HtmlPage_Demo 
+    {
+    }
+}

@@ -1,0 +1,27 @@
+using System.Windows.Controls;
+using System.Windows.Input;
+using System.Windows.Interactivity;
+
+namespace OpenSilver.Samples.Showcase
+{
+    public partial class InteractivityTriggers_Demo : UserControl
+    {
+        public InteractivityTriggers_Demo()
+        {
+            this.InitializeComponent();
+
+            // Lets the Click trigger's TestCommand binding resolve against this control.
+            this.DataContext = this;
+        }
+
+        public ICommand TestCommand { get; set; } = new DelegateCommand(DoSomething);
+
+        /// <summary>
+        /// Static because a property initializer cannot reference instance members.
+        /// </summary>
+        private static void DoSomething()
+        {
+            System.Diagnostics.Debug.WriteLine("Triggered TestCommand");
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System.Windows;
+using System.Windows.Controls;
+
+#if OPENSILVER
+using DotNetForHtml5;
+#endif
+
+namespace OpenSilver.Samples.Showcase
+{
+    public partial class MethodToUpdateDom_Demo : UserControl
+    {
+        public MethodToUpdateDom_Demo()
+        {
+            this.InitializeComponent();
+        }
+    }
+
+    /// <summary>
+    /// Defines a dependency property to be used with MethodToUpdateDom.
+    /// If you want to use MethodToUpdateDom with your own custom properties, use a dependency property as below.
+    /// </summary>
+    public partial class AttachedPropertiesWithMethodToUpdateDom
+    {
+        public static string GetAriaLabel(DependencyObject obj)
+        {
+            return (string)obj.GetValue(AriaLabelProperty);
+        }
+
+        public static void SetAriaLabel(DependencyObject obj, string value)
+        {
+            obj.SetValue(AriaLabelProperty, value);
+        }
+
+        // Using a DependencyProperty as the backing store for AriaLabel.  This enables animation, styling, binding, etc...
+        public static readonly DependencyProperty AriaLabelProperty =
+            DependencyProperty.RegisterAttached("AriaLabel", typeof(string), typeof(AttachedPropertiesWithMethodToUpdateDom), new PropertyMetadata((o, e) =>
+             {
+#if OPENSILVER
+                 // This bit of code is generic and used when the attached property is used on a textblock control
+                 var textBlockOrBlock = o;
+                 INTERNAL_HtmlDomElementReference textBlockOrBlockDomElement = (INTERNAL_HtmlDomElementReference)INTERNAL_VisualTreeManager.GetContainerElement(textBlockOrBlock);
+                 if (e.NewValue != null)
+                     Interop.ExecuteJavaScript(@"$0.setAttribute('aria-label', $1);", textBlockOrBlockDomElement, e.NewValue);
+#endif
+             }));
+    }
+}

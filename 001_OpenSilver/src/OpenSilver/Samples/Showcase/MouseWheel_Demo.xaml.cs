@@ -1,0 +1,22 @@
+using Windows = System.Windows;
+using Controls = System.Windows.Controls;
+using Documents = System.Windows.Documents;
+using Data = System.Windows.Data;
+using Media = System.Windows.Media;
+using Shapes = System.Windows.Shapes;
+using Animation = System.Windows.Media.Animation;
+using Navigation = System.Windows.Navigation;
+using Markup = System.Windows.Markup;
+
+namespace OpenSilver.Samples.Showcase
+{
+    public partial class MouseWheel_Demo : Controls.UserControl
+    {
+        public MouseWheel_Demo()
+        {
+            // Loads the XAML; the card, header and view-source styles must resolve as static
+            // resources or loading fails.
+            this.InitializeComponent();
+        }
+    }
+}

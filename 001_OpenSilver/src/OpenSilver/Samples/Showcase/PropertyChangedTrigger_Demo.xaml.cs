@@ -1,0 +1,16 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+
+namespace OpenSilver.Samples.Showcase
+{
+    public partial class PropertyChangedTrigger_Demo : UserControl
+    {
+        public PropertyChangedTrigger_Demo()
+        {
+            // Loads the XAML, including the triggers that recolor the border.
+            this.InitializeComponent();
+        }
+    }
+}
