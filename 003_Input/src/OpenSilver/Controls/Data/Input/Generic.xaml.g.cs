@@ -1,10 +1,7 @@
-namespace OpenSilver.Controls.Data.Input {
     using System;
     using System.Windows;
     
     
-    [System.Diagnostics.DebuggerNonUserCode()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
     public sealed partial class ǀǀOpensilverǀǀControlsǀǀDataǀǀInputǀǀComponentǀǀThemesǀǀGenericǀǀXamlǀǀFactory : OpenSilver.Internal.Xaml.IXamlComponentFactory<System.Windows.ResourceDictionary>, OpenSilver.Internal.Xaml.IXamlComponentFactory, OpenSilver.Internal.Xaml.IXamlComponentLoader<System.Windows.ResourceDictionary>, OpenSilver.Internal.Xaml.IXamlComponentLoader {
         
         private static System.Windows.FrameworkElement Create_ControlTemplate_6b82db04559740748be9b1f3fbf5c2f5(System.Windows.FrameworkElement templateOwner_ControlTemplate_6b82db04559740748be9b1f3fbf5c2f5, OpenSilver.Internal.Xaml.Context.XamlContext xamlContext_d0e7d9844c63423097ef1c2fcba2ee95) {
@@ -166,4 +163,3 @@ namespace OpenSilver.Controls.Data.Input {
             return jl;
         }
     }
-}

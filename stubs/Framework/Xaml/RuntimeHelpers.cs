@@ -1,0 +1,204 @@
+// Stand-in for the UI framework's XAML runtime: the calls that compiled XAML factories make
+// (XamlContext, name scopes, markup extensions, templates, component factories).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows;
+using System.Windows.Markup;
+using System.Windows.Media.Animation;
+using OpenSilver.Internal.Xaml.Context;
+
+namespace OpenSilver.Internal.Xaml
+{
+    public interface IXamlComponentFactory { object CreateComponent(); }
+    public interface IXamlComponentFactory<T> : IXamlComponentFactory { new T CreateComponent(); }
+    public interface IXamlComponentLoader { void LoadComponent(object component); }
+    public interface IXamlComponentLoader<T> : IXamlComponentLoader { void LoadComponent(T component); }
+
+    public static partial class RuntimeHelpers
+    {
+        public static XamlContext Create_XamlContext() => new XamlContext();
+
+        public static T XamlContext_WriteStartObject<T>(XamlContext context, T instance)
+        {
+            if (context.Stack.Count == 0 && context.RootObject == null)
+            {
+                context.RootObject = instance;
+                if (instance is FrameworkElement fe && context.TemplateOwner == null && NameScope.GetNameScope(fe) == null)
+                    NameScope.SetNameScope(fe, context.NameScope);
+            }
+            if (instance is ResourceDictionary rd && rd.BaseComponentPath == null) rd.BaseComponentPath = context.ComponentPath;
+            context.Stack.Add(instance);
+            return instance;
+        }
+
+        public static void XamlContext_WriteEndObject(XamlContext context)
+        {
+            if (context.Stack.Count > 0) context.Stack.RemoveAt(context.Stack.Count - 1);
+            if (context.Stack.Count == 0) System.Windows.Data.BindingExpression.RetryPending();
+        }
+
+        public static void XamlContext_RegisterName(XamlContext context, string name, object scopedElement)
+        {
+            context.NameScope.RegisterName(name, scopedElement);
+        }
+
+        public static void XamlContext_SetAnimationContext(XamlContext context, object timeline)
+        {
+            if (timeline is Timeline t) t.NameScope = context.NameScope;
+        }
+
+        public static void XamlContext_SetConnectionId(XamlContext context, int connectionId, object target)
+        {
+            (context.RootObject as IComponentConnector)?.Connect(connectionId, target);
+        }
+
+        public static T GetPropertyValue<T>(Type type, string propertyName, string propertyValue, Func<T> nativeValueFactory)
+            => nativeValueFactory();
+
+        public static object CallProvideValue<T>(XamlContext context, T markupExtension)
+        {
+            if (markupExtension is MarkupExtension me) return me.ProvideValue(new ServiceProvider(context));
+            return markupExtension;
+        }
+
+        public static void SetTemplateContent(FrameworkTemplate template, XamlContext context, Func<FrameworkElement, XamlContext, FrameworkElement> factory)
+        {
+            template.SetFactory(context.Snapshot(), factory);
+        }
+
+        public static void SetTemplatedParent(FrameworkElement element, DependencyObject templatedParent)
+        {
+            element.TemplatedParent = templatedParent;
+        }
+
+        public static void InitializeNameScope(DependencyObject dependencyObject)
+        {
+            if (NameScope.GetNameScope(dependencyObject) == null) NameScope.SetNameScope(dependencyObject, new NameScope());
+        }
+
+        public static void RegisterName(DependencyObject owner, string name, object scopedElement)
+        {
+            var scope = NameScope.GetNameScope(owner);
+            if (scope == null) { scope = new NameScope(); NameScope.SetNameScope(owner, scope); }
+            scope.RegisterName(name, scopedElement);
+        }
+    }
+
+    /// <summary>Component paths ("/Assembly;component/Folder/File.xaml") and the factory classes named after them.</summary>
+    public static class XamlComponents
+    {
+        public const string Separator = "\u01C0\u01C0";
+
+        public static string FactoryName(string componentPath)
+        {
+            var parts = componentPath.TrimStart('/').Split(new[] { '.', ';', '/', '\\' }, StringSplitOptions.RemoveEmptyEntries);
+            return string.Concat(parts.Select(p => Separator + string.Join("_", p.Split('_').Select(Word)))) + Separator + "Factory";
+        }
+
+        static string Word(string w) => w.Length == 0 ? w : char.ToUpperInvariant(w[0]) + w.Substring(1).ToLowerInvariant();
+
+        /// <summary>Makes a Source absolute: "/A;component/x.xaml" stays, "x.xaml" is read against the base component's folder.</summary>
+        public static string Resolve(string source, string baseComponentPath)
+        {
+            source = source.Replace('\\', '/');
+            if (source.Contains(";component/")) return source.StartsWith("/") ? source : "/" + source;
+            if (baseComponentPath == null)
+            {
+                var app = Application.Current?.GetType().Assembly.GetName().Name;
+                baseComponentPath = "/" + app + ";component/";
+            }
+            var root = baseComponentPath.Substring(0, baseComponentPath.IndexOf(";component/") + ";component/".Length);
+            if (source.StartsWith("/")) return root + source.TrimStart('/');
+            var folder = baseComponentPath.Substring(0, baseComponentPath.LastIndexOf('/') + 1);
+            var parts = new List<string>((folder + source).Substring(root.Length).Split('/'));
+            for (int i = 0; i < parts.Count; i++)
+            {
+                if (parts[i] == ".") parts.RemoveAt(i--);
+                else if (parts[i] == ".." && i > 0) { parts.RemoveRange(i - 1, 2); i -= 2; }
+            }
+            return root + string.Join("/", parts);
+        }
+
+        static readonly Dictionary<string, Type> cache = new Dictionary<string, Type>();
+
+        /// <summary>The factory class for a component path, compiled or generated, or null.</summary>
+        public static Type FindFactory(string componentPath)
+        {
+            var name = FactoryName(componentPath);
+            lock (cache)
+            {
+                if (cache.TryGetValue(name, out var cached)) return cached;
+                Type found = null;
+                foreach (var asm in AppDomain.CurrentDomain.GetAssemblies())
+                {
+                    found = asm.GetType(name) ?? asm.GetType(name + "." + name);
+                    if (found != null) break;
+                }
+                if (found != null) cache[name] = found;
+                return found;
+            }
+        }
+
+        /// <summary>Creates the component of a path through its factory.</summary>
+        public static object Create(string componentPath)
+        {
+            var type = FindFactory(componentPath) ?? throw new XamlParseException("No component at " + componentPath);
+            return ((IXamlComponentFactory)Activator.CreateInstance(type, true)).CreateComponent();
+        }
+
+        /// <summary>Loads the component of a path into an existing object.</summary>
+        public static void Load(object component, string componentPath)
+        {
+            var type = FindFactory(componentPath) ?? throw new XamlParseException("No component at " + componentPath);
+            ((IXamlComponentLoader)Activator.CreateInstance(type, true)).LoadComponent(component);
+        }
+    }
+}
+
+namespace OpenSilver.Internal.Xaml.Context
+{
+    public sealed class XamlContext
+    {
+        internal readonly List<object> Stack = new List<object>();
+        internal object[] Outer = Array.Empty<object>();
+        internal INameScope NameScope = new NameScope();
+        internal object RootObject;
+        internal FrameworkElement TemplateOwner;
+        internal string ComponentPath;
+
+        internal XamlContext Snapshot() => new XamlContext
+        {
+            Outer = Stack.AsEnumerable().Reverse().Concat(Outer).ToArray(),
+            NameScope = NameScope,
+            RootObject = RootObject,
+            TemplateOwner = TemplateOwner,
+            ComponentPath = ComponentPath,
+        };
+
+        /// <summary>The open objects, innermost first, then those around the template that holds them.</summary>
+        internal IEnumerable<object> Ancestors => Stack.AsEnumerable().Reverse().Concat(Outer);
+    }
+}
+
+namespace System
+{
+    public partial class ServiceProvider : IServiceProvider
+    {
+        public ServiceProvider(object targetObject, object targetProperty) { TargetObject = targetObject; TargetProperty = targetProperty; }
+        internal ServiceProvider(XamlContext context) { Context = context; }
+        public object TargetObject { get; }
+        public object TargetProperty { get; }
+        internal XamlContext Context { get; }
+        public object GetService(Type serviceType) => null;
+    }
+}
+
+namespace CSHTML5.Internal
+{
+    public static class TypeInstantiationHelper
+    {
+        public static object Instantiate(Type type) => Activator.CreateInstance(type, true);
+    }
+}
