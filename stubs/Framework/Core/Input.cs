@@ -96,12 +96,6 @@ namespace System.Windows.Input
     public delegate void KeyEventHandler(object sender, KeyEventArgs e);
     public delegate void TextCompositionEventHandler(object sender, TextCompositionEventArgs e);
 
-    public interface ICommand
-    {
-        event EventHandler CanExecuteChanged;
-        bool CanExecute(object parameter);
-        void Execute(object parameter);
-    }
 }
 
 namespace System.Windows

@@ -97,7 +97,8 @@ namespace OpenSilver.Internal.Xaml
             return string.Concat(parts.Select(p => Separator + string.Join("_", p.Split('_').Select(Word)))) + Separator + "Factory";
         }
 
-        static string Word(string w) => w.Length == 0 ? w : char.ToUpperInvariant(w[0]) + w.Substring(1).ToLowerInvariant();
+        static string Word(string w) => new string((w.Length == 0 ? w : char.ToUpperInvariant(w[0]) + w.Substring(1).ToLowerInvariant())
+            .Select(c => char.IsLetterOrDigit(c) ? c : '_').ToArray());
 
         /// <summary>Makes a Source absolute: "/A;component/x.xaml" stays, "x.xaml" is read against the base component's folder.</summary>
         public static string Resolve(string source, string baseComponentPath)
