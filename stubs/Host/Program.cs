@@ -121,7 +121,8 @@ namespace Host
                 .FirstOrDefault(t => (t.Name == className || t.FullName == className) && typeof(UIElement).IsAssignableFrom(t) && !t.IsAbstract)
                 ?? throw new ArgumentException("No page or control named " + className);
             var element = (UIElement)Activator.CreateInstance(type);
-            if (element is ChildWindow cw) { cw.Show(); }
+            var show = type.GetMethod("Show", Type.EmptyTypes);
+            if (show != null && element is Control && !(element is UserControl)) show.Invoke(element, null);
             else Window.Current.Content = element;
             Pump();
             PrintTree();
@@ -151,7 +152,7 @@ namespace Host
             if (byName != null) return byName;
             foreach (var root in Roots().OfType<FrameworkElement>())
                 if (root.FindName(key) is DependencyObject named) return named;
-            var byText = all.OfType<FrameworkElement>().FirstOrDefault(e => Text(e)?.Trim().Equals(key, StringComparison.OrdinalIgnoreCase) == true && (e is ButtonBase || e is MenuItem))
+            var byText = all.OfType<FrameworkElement>().FirstOrDefault(e => Text(e)?.Trim().Equals(key, StringComparison.OrdinalIgnoreCase) == true && (e is ButtonBase || e.GetType().GetMethod("PerformClick", Type.EmptyTypes) != null))
                 ?? all.OfType<FrameworkElement>().FirstOrDefault(e => Text(e)?.Trim().Equals(key, StringComparison.OrdinalIgnoreCase) == true);
             if (byText != null) return byText;
             throw new ArgumentException("Nothing named or showing '" + key + "'");
@@ -161,7 +162,7 @@ namespace Host
         {
             TextBlock t => t.Text,
             TextBox t => t.Text,
-            HeaderedItemsControl h when h.Header is string s => s,
+            FrameworkElement h when h.GetType().GetProperty("Header")?.GetValue(h) is string s => s,
             ContentControl c when c.Content is string s => s,
             ContentControl c when c.Content is TextBlock t => t.Text,
             _ => null,
@@ -172,7 +173,7 @@ namespace Host
             for (var d = target; d != null; d = VisualTreeHelper.GetParent(d) ?? (d as FrameworkElement)?.Parent)
             {
                 if (d is ButtonBase b) { b.PerformClick(); return; }
-                if (d is MenuItem m) { m.PerformClick(); return; }
+                if (d.GetType().GetMethod("PerformClick", Type.EmptyTypes) is MethodInfo click) { click.Invoke(d, null); return; }
             }
             var ue = (UIElement)target;
             ue.RaiseEvent("MouseLeftButtonDown", new MouseButtonEventArgs());
@@ -242,7 +243,6 @@ namespace Host
             if (d is ToggleButton tb) line += " IsChecked=" + (tb.IsChecked?.ToString() ?? "null");
             if (d is Selector s) line += " SelectedIndex=" + s.SelectedIndex;
             if (d is RangeBase r) line += " Value=" + r.Value.ToString(CultureInfo.InvariantCulture);
-            if (fe?.Style != null && fe.Resources != null) { }
             Console.WriteLine(line);
             int n = VisualTreeHelper.GetChildrenCount(d);
             for (int i = 0; i < n; i++) Print(VisualTreeHelper.GetChild(d, i), depth + 1);

@@ -59,6 +59,6 @@ namespace OpenSilver.Internal
         }
 
         /// <summary>Calls the handlers of an event by name on any object (not bubbling).</summary>
-        public static void RaiseEvent(object target, string eventName, EventArgs args) => UIElement.InvokeHandlers(target, eventName, args);
+        public static void RaiseEvent(object target, string eventName, System.EventArgs args) => UIElement.InvokeHandlers(target, eventName, args);
     }
 }

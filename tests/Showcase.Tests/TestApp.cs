@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows;
+using System.Windows.Media;
+using System.Windows.Threading;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Showcase.Tests
+{
+    /// <summary>Starts the app once, opens cards as the host does, and records what MessageBox showed.</summary>
+    static class TestApp
+    {
+        static bool started;
+        public static readonly List<string> Messages = new List<string>();
+
+        public static void Start()
+        {
+            if (started) return;
+            started = true;
+            MessageBox.Shown += Messages.Add;
+            new OpenSilver.Samples.Showcase.App();
+            Pump();
+        }
+
+        public static T Open<T>() where T : UIElement, new()
+        {
+            Start();
+            Messages.Clear();
+            var page = new T();
+            Window.Current.Content = page;
+            Pump();
+            return page;
+        }
+
+        public static void Pump(int milliseconds = 0) => Dispatcher.Current.Run(TimeSpan.FromMilliseconds(milliseconds));
+
+        public static IEnumerable<DependencyObject> Tree(DependencyObject root)
+        {
+            yield return root;
+            for (int i = 0; i < VisualTreeHelper.GetChildrenCount(root); i++)
+                foreach (var d in Tree(VisualTreeHelper.GetChild(root, i))) yield return d;
+        }
+
+        public static T Find<T>(DependencyObject root, string name) where T : FrameworkElement
+            => Tree(root).OfType<T>().First(e => e.Name == name);
+    }
+}
