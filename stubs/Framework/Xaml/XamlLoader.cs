@@ -79,7 +79,7 @@ namespace OpenSilver.Internal.Xaml
             {
                 foreach (var ns in Namespaces(name.NamespaceName))
                 {
-                    var t = FindType(ns + "." + name.LocalName);
+                    var t = FindType(ns + "." + name.LocalName) ?? FindType(ns + "." + name.LocalName + "Extension");
                     if (t != null) return t;
                 }
                 throw new XamlParseException("Unknown type " + name.LocalName + " in " + name.NamespaceName);
@@ -236,6 +236,7 @@ namespace OpenSilver.Internal.Xaml
                     return;
                 }
                 var value = Build(items[0], null, templateOwner);
+                if (value is MarkupExtension me && !propType.IsInstanceOfType(me)) value = RuntimeHelpers.CallProvideValue(context, me);
                 Assign(instance, attached ? ownerType : null, propName, value);
             }
 

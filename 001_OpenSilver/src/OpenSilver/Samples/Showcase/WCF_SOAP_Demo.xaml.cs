@@ -112,5 +112,15 @@ namespace OpenSilver.Samples.Showcase
                 InitCall();
             }
         }
+
+        private void Button_Click_2(object sender, RoutedEventArgs e)
+        {
+            InitCall();
+        }
+
+        private void Button_Click_3(object sender, RoutedEventArgs e)
+        {
+            ViewSourceHelper.ShowSource(this);
+        }
     }
 }

@@ -1,0 +1,27 @@
+using System;
+using System.IO;
+using System.Text.Json;
+
+namespace OpenSilver.Samples.Showcase
+{
+    /// <summary>
+    /// Where the Client_Server demos find their servers: ServerSettings.json beside the app (the
+    /// stand-in servers read the same file), on this machine.
+    /// </summary>
+    public static class ServerSettings
+    {
+        static JsonElement Read()
+        {
+            using (var doc = JsonDocument.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "ServerSettings.json"))))
+                return doc.RootElement.Clone();
+        }
+
+        public static int SoapToDoServicePort => Read().GetProperty("SoapToDoServicePort").GetInt32();
+
+        public static int WebSocketEchoPort => Read().GetProperty("WebSocketEchoPort").GetInt32();
+
+        public static Uri SoapToDoServiceAddress => new Uri("http://127.0.0.1:" + SoapToDoServicePort + "/ToDoService.svc");
+
+        public static Uri WebSocketEchoAddress => new Uri("ws://127.0.0.1:" + WebSocketEchoPort + "/echo");
+    }
+}

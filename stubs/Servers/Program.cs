@@ -1,0 +1,27 @@
+// Starts the stand-in servers on the ports of the app's ServerSettings.json, until Ctrl+C or the process is ended.
+using System;
+using System.IO;
+using System.Text.Json;
+using System.Threading;
+
+namespace Servers
+{
+    public static class Program
+    {
+        public static void Main()
+        {
+            using var doc = JsonDocument.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "ServerSettings.json")));
+            int soapPort = doc.RootElement.GetProperty("SoapToDoServicePort").GetInt32();
+            int echoPort = doc.RootElement.GetProperty("WebSocketEchoPort").GetInt32();
+            using var soap = new ToDoSoapServer(soapPort);
+            using var echo = new EchoWebSocketServer(echoPort);
+            soap.Start();
+            echo.Start();
+            Console.WriteLine("SOAP to-do service on http://127.0.0.1:" + soapPort + "/ToDoService.svc");
+            Console.WriteLine("WebSocket echo service on ws://127.0.0.1:" + echoPort + "/echo");
+            var stop = new ManualResetEventSlim();
+            Console.CancelKeyPress += (s, e) => { e.Cancel = true; stop.Set(); };
+            stop.Wait();
+        }
+    }
+}
