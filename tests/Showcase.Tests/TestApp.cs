@@ -37,6 +37,17 @@ namespace Showcase.Tests
 
         public static void Pump(int milliseconds = 0) => Dispatcher.Current.Run(TimeSpan.FromMilliseconds(milliseconds));
 
+        /// <summary>Runs the dispatcher until a condition holds (work that comes back from other threads).</summary>
+        public static bool WaitFor(Func<bool> condition, int milliseconds = 5000)
+        {
+            for (int waited = 0; waited < milliseconds; waited += 20)
+            {
+                if (condition()) return true;
+                Pump(20);
+            }
+            return condition();
+        }
+
         public static IEnumerable<DependencyObject> Tree(DependencyObject root)
         {
             yield return root;
