@@ -216,7 +216,7 @@ namespace System.Windows
 
         internal void SetStyleValue(DependencyProperty dp, object value) => Change(dp, e => e.StyleValue = value);
         internal void SetThemeValue(DependencyProperty dp, object value) => Change(dp, e => e.ThemeValue = value);
-        internal void SetAnimatedValue(DependencyProperty dp, object value) => Change(dp, e => e.Animated = value);
+        internal void SetAnimatedValue(DependencyProperty dp, object value) => Change(dp, e => e.Animated = Coerce(dp, value));
         internal void ClearAnimatedValue(DependencyProperty dp) => Change(dp, e => e.Animated = DependencyProperty.UnsetValue);
 
         /// <summary>Called by an expression when its value changed.</summary>
