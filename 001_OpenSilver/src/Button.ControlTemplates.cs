@@ -9,6 +9,7 @@ using global::System.Globalization;
 using global::System.IO;
 using global::System.Linq;
 using global::System.Runtime.CompilerServices;
+using RuntimeHelpers = global::OpenSilver.Internal.Xaml.RuntimeHelpers;
 using global::System.Threading.Tasks;
 using global::System.Windows.Markup;
 

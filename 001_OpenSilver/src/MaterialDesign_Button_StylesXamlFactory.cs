@@ -8,6 +8,31 @@ using OpenSilver.Internal.Xaml.Context;
 
 public sealed partial class ǀǀOpensilverǀǀSamplesǀǀShowcaseǀǀComponentǀǀOtherǀǀMaterialdesign_Styles_KitǀǀMaterialdesign_Button_StylesǀǀXamlǀǀFactory : OpenSilver.Internal.Xaml.IXamlComponentFactory<global::System.Windows.ResourceDictionary>, OpenSilver.Internal.Xaml.IXamlComponentFactory, OpenSilver.Internal.Xaml.IXamlComponentLoader<global::System.Windows.ResourceDictionary>, OpenSilver.Internal.Xaml.IXamlComponentLoader
 {
+    public static object Instantiate()
+    {
+        return CreateComponentImpl();
+    }
+
+    global::System.Windows.ResourceDictionary OpenSilver.Internal.Xaml.IXamlComponentFactory<global::System.Windows.ResourceDictionary>.CreateComponent()
+    {
+        return CreateComponentImpl();
+    }
+
+    object OpenSilver.Internal.Xaml.IXamlComponentFactory.CreateComponent()
+    {
+        return CreateComponentImpl();
+    }
+
+    void OpenSilver.Internal.Xaml.IXamlComponentLoader<global::System.Windows.ResourceDictionary>.LoadComponent(global::System.Windows.ResourceDictionary component)
+    {
+        LoadComponentImpl(component);
+    }
+
+    void OpenSilver.Internal.Xaml.IXamlComponentLoader.LoadComponent(object component)
+    {
+        LoadComponentImpl((global::System.Windows.ResourceDictionary)component);
+    }
+
     /// <summary>
     /// Fills the given dictionary with eight keyed styles: six for Button and two for ToggleButton.
     /// Entries are written straight into the caller's dictionary, so it must not be null. It must
@@ -695,5 +720,12 @@ public sealed partial class ǀǀOpensilverǀǀSamplesǀǀShowcaseǀǀComponentǀ
         // Closes the dictionary opened at the start, leaving the context with nothing open. This
         // matches the right object only while every start and end above stays paired.
         global::OpenSilver.Internal.Xaml.RuntimeHelpers.XamlContext_WriteEndObject(p_6);
+    }
+
+    private static global::System.Windows.ResourceDictionary CreateComponentImpl()
+    {
+        var root = new global::System.Windows.ResourceDictionary();
+        LoadComponentImpl(root);
+        return root;
     }
 }

@@ -252,7 +252,7 @@ namespace System.Windows
     [ContentProperty("Storyboard")]
     public sealed partial class VisualState : DependencyObject
     {
-        public string Name => (string)GetValue(FrameworkElement.NameProperty);
+        public string Name { get => (string)GetValue(FrameworkElement.NameProperty); set => SetValue(FrameworkElement.NameProperty, value); }
         public Storyboard Storyboard { get; set; }
     }
 
@@ -267,8 +267,8 @@ namespace System.Windows
     [ContentProperty("States")]
     public sealed partial class VisualStateGroup : DependencyObject
     {
-        public string Name => (string)GetValue(FrameworkElement.NameProperty);
-        public Collection<VisualState> States { get; } = new Collection<VisualState>();
+        public string Name { get => (string)GetValue(FrameworkElement.NameProperty); set => SetValue(FrameworkElement.NameProperty, value); }
+        public VisualStateList<VisualState> States { get; } = new VisualStateList<VisualState>();
         public Collection<VisualTransition> Transitions { get; } = new Collection<VisualTransition>();
         public VisualState CurrentState { get; internal set; }
         public event EventHandler<VisualStateChangedEventArgs> CurrentStateChanged;
@@ -287,10 +287,10 @@ namespace System.Windows
     {
         public static readonly DependencyProperty VisualStateGroupsProperty = DependencyProperty.RegisterAttached("VisualStateGroups", typeof(Collection<VisualStateGroup>), typeof(VisualStateManager), null);
 
-        public static Collection<VisualStateGroup> GetVisualStateGroups(FrameworkElement obj)
+        public static VisualStateList<VisualStateGroup> GetVisualStateGroups(FrameworkElement obj)
         {
-            if (obj.GetValue(VisualStateGroupsProperty) is Collection<VisualStateGroup> c) return c;
-            c = new Collection<VisualStateGroup>();
+            if (obj.GetValue(VisualStateGroupsProperty) is VisualStateList<VisualStateGroup> c) return c;
+            c = new VisualStateList<VisualStateGroup>();
             obj.SetValue(VisualStateGroupsProperty, c);
             return c;
         }

@@ -1,8 +1,6 @@
 using SW = global::System.Windows;
 using SWC = global::System.Windows.Controls;
 
-namespace OpenSilver.Generated
-{
 	public sealed partial class ǀǀOpensilverǀǀSamplesǀǀShowcaseǀǀComponentǀǀOtherǀǀMaterialdesign_Styles_KitǀǀMaterialdesign_Button_StylesǀǀXamlǀǀFactory : global::OpenSilver.Internal.Xaml.IXamlComponentFactory<global::System.Windows.ResourceDictionary>, global::OpenSilver.Internal.Xaml.IXamlComponentFactory, global::OpenSilver.Internal.Xaml.IXamlComponentLoader<global::System.Windows.ResourceDictionary>, global::OpenSilver.Internal.Xaml.IXamlComponentLoader
 	{
 		/// <summary>
@@ -376,4 +374,3 @@ namespace OpenSilver.Generated
 			OpenSilver.Internal.Xaml.RuntimeHelpers.XamlContext_WriteEndObject(xamlContext_7b6dcf6e32714358836f990b0453621e); return s19Border;
 		}
 	}
-}

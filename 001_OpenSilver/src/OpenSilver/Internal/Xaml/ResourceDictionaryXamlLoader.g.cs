@@ -1,7 +1,5 @@
 #pragma warning disable 1591
 
-namespace OpenSilver.Internal.Xaml
-{
     public sealed partial class ǀǀOpensilverǀǀSamplesǀǀShowcaseǀǀComponentǀǀOtherǀǀMaterialdesign_Styles_KitǀǀMaterialdesign_Button_StylesǀǀXamlǀǀFactory : OpenSilver.Internal.Xaml.IXamlComponentFactory<System.Windows.ResourceDictionary>
     {
         static System.Windows.FrameworkElement Create_ControlTemplate_832cde33fea2411b9a8c22dd78b887d6(System.Windows.FrameworkElement templateOwner_ControlTemplate_832cde33fea2411b9a8c22dd78b887d6, OpenSilver.Internal.Xaml.Context.XamlContext xamlContext_0f273da30958421ca10a439472522bf3)
@@ -402,6 +400,5 @@ namespace OpenSilver.Internal.Xaml
             return componentConstructionRoot_ControlTemplate_832cde33fea2411b9a8c22dd78b887d6;
         }
     }
-}
 
 #pragma warning restore 1591

@@ -8,13 +8,11 @@ using System.Windows.Media.Effects;
 using OpenSilver.Internal.Xaml.Context;
 using OpenSilver.Internal.Xaml;
 
-namespace OpenSilver.Samples.Showcase
-{
     /// <summary>
     /// Factory class to create instances of a
     /// XAML component defined in the file "Component/Other/Materialdesign_Styles_Kit/Materialdesign_Button_Styles.xaml"
     /// </summary>
-    public sealed partial class Materialdesign_Styles_KitMaterialdesign_Button_StylesXamlFactory : IXamlComponentFactory<System.Windows.ResourceDictionary>
+    public sealed partial class ǀǀOpensilverǀǀSamplesǀǀShowcaseǀǀComponentǀǀOtherǀǀMaterialdesign_Styles_KitǀǀMaterialdesign_Button_StylesǀǀXamlǀǀFactory : IXamlComponentFactory<System.Windows.ResourceDictionary>
     {
         /// <summary>
         /// Builds the button's control template as a tree: outer border, inner border carrying the
@@ -343,4 +341,3 @@ namespace OpenSilver.Samples.Showcase
             return outerBorder;
         }
     }
-}

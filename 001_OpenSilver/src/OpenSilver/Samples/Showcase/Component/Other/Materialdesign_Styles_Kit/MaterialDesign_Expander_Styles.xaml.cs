@@ -1,7 +1,5 @@
 #pragma warning disable CS1591
 
-namespace OpenSilver.Samples.Showcase.Component.Other.MaterialDesign_Styles_Kit
-{
     using System;
     using System.Collections;
     using System.Collections.Generic;
@@ -494,6 +492,5 @@ namespace OpenSilver.Samples.Showcase.Component.Other.MaterialDesign_Styles_Kit
             return Border_29c3aafec9b1451e835db8fb17793d38;
         }
     }
-}
 
 #pragma warning restore CS1591

@@ -1,6 +1,4 @@
-namespace OpenSilver.Samples.Showcase.Component.Other.Materialdesign_Styles_Kit.Materialdesign_Button_Styles.Xaml
-{
-    public sealed partial class Factory : global::OpenSilver.Internal.Xaml.IXamlComponentFactory<global::System.Windows.ResourceDictionary>
+    public sealed partial class ǀǀOpensilverǀǀSamplesǀǀShowcaseǀǀComponentǀǀOtherǀǀMaterialdesign_Styles_KitǀǀMaterialdesign_Button_StylesǀǀXamlǀǀFactory : global::OpenSilver.Internal.Xaml.IXamlComponentFactory<global::System.Windows.ResourceDictionary>
     {
         static global::System.Windows.FrameworkElement Create_ControlTemplate_3847be10e2d04cd295aa0e5b5639c907(global::System.Windows.FrameworkElement templateOwner_ControlTemplate_3847be10e2d04cd295aa0e5b5639c907, global::OpenSilver.Internal.Xaml.Context.XamlContext xamlContext_35af1104e7ca4c389c587fe3d056ba82)
         {
@@ -223,4 +221,3 @@ namespace OpenSilver.Samples.Showcase.Component.Other.Materialdesign_Styles_Kit.
             return outerBorder_3847be10e2d04cd295aa0e5b5639c907;
         }
     }
-}
