@@ -31,7 +31,7 @@ namespace System.Windows.Controls
         protected override void OnClick()
         {
             base.OnClick();
-            if (Parent is ContextMenu menu) menu.IsOpen = false;
+            if ((ItemsControl.ItemsControlFromItemContainer(this) ?? Parent) is ContextMenu menu) menu.IsOpen = false;
         }
     }
 }
