@@ -40,7 +40,7 @@ namespace System.Windows.Controls
             if (IsOpen) return;
             IsOpen = true;
             open.Add(this);
-            LoadTree();
+            OpenSilver.Internal.HostRoots.Show(this);
         }
 
         public void Close()
@@ -48,7 +48,7 @@ namespace System.Windows.Controls
             if (!IsOpen) return;
             IsOpen = false;
             open.Remove(this);
-            UnloadTree();
+            OpenSilver.Internal.HostRoots.Hide(this);
             OnClosed(EventArgs.Empty);
         }
 

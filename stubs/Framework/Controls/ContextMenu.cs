@@ -16,8 +16,8 @@ namespace System.Windows.Controls
 
         void OnIsOpenChanged(bool isOpen)
         {
-            if (isOpen) { LoadTree(); Opened?.Invoke(this, new RoutedEventArgs { OriginalSource = this }); }
-            else { UnloadTree(); Closed?.Invoke(this, new RoutedEventArgs { OriginalSource = this }); }
+            if (isOpen) { OpenSilver.Internal.HostRoots.Show(this); Opened?.Invoke(this, new RoutedEventArgs { OriginalSource = this }); }
+            else { OpenSilver.Internal.HostRoots.Hide(this); Closed?.Invoke(this, new RoutedEventArgs { OriginalSource = this }); }
         }
     }
 

@@ -18,10 +18,22 @@ namespace OpenSilver.Internal.Xaml
 
     public static partial class RuntimeHelpers
     {
-        public static XamlContext Create_XamlContext() => new XamlContext();
+        /// <summary>The contexts being loaded on this thread, innermost last: a component loaded meanwhile
+        /// (a dictionary's Source, a control made in XAML) also finds the resources of those around it.</summary>
+        [ThreadStatic] static List<XamlContext> active;
+
+        public static XamlContext Create_XamlContext()
+        {
+            var outer = active != null && active.Count > 0 ? active[active.Count - 1] : null;
+            return new XamlContext { Outer = outer != null ? outer.Ancestors.ToArray() : Array.Empty<object>() };
+        }
+
+        /// <summary>Forgets a context whose load stopped half way (an error).</summary>
+        internal static void EndLoad(XamlContext context) => active?.Remove(context);
 
         public static T XamlContext_WriteStartObject<T>(XamlContext context, T instance)
         {
+            if (context.Stack.Count == 0) (active ??= new List<XamlContext>()).Add(context);
             if (context.Stack.Count == 0 && context.RootObject == null)
             {
                 context.RootObject = instance;
@@ -36,7 +48,11 @@ namespace OpenSilver.Internal.Xaml
         public static void XamlContext_WriteEndObject(XamlContext context)
         {
             if (context.Stack.Count > 0) context.Stack.RemoveAt(context.Stack.Count - 1);
-            if (context.Stack.Count == 0) System.Windows.Data.BindingExpression.RetryPending();
+            if (context.Stack.Count == 0)
+            {
+                active?.Remove(context);
+                System.Windows.Data.BindingExpression.RetryPending();
+            }
         }
 
         public static void XamlContext_RegisterName(XamlContext context, string name, object scopedElement)

@@ -34,7 +34,8 @@ namespace OpenSilver.Internal.Xaml
             context.ComponentPath = componentPath;
             scopes.Remove(component);
             scopes.Add(component, context.NameScope);
-            new Reader(context, component).Build(doc.Root, component, null);
+            try { new Reader(context, component).Build(doc.Root, component, null); }
+            finally { RuntimeHelpers.EndLoad(context); }
         }
 
         sealed class Reader
@@ -48,7 +49,7 @@ namespace OpenSilver.Internal.Xaml
             {
                 "System.Windows.Controls", "System.Windows", "System.Windows.Shapes", "System.Windows.Media", "System.Windows.Media.Animation",
                 "System.Windows.Media.Effects", "System.Windows.Media.Imaging", "System.Windows.Documents", "System.Windows.Controls.Primitives",
-                "System.Windows.Data", "System.Windows.Navigation", "System.Windows.Input", "CSHTML5.Native.Html.Controls",
+                "System.Windows.Data", "System.Windows.Navigation", "System.Windows.Input", "CSHTML5.Native.Html.Controls", "System.Windows.Markup",
             };
 
             static readonly Dictionary<string, Type> typeCache = new Dictionary<string, Type>();

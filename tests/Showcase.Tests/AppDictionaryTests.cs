@@ -1,0 +1,47 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Markup;
+using System.Windows.Media;
+using MaterialDesign_Styles_Kit;
+using Xunit;
+
+namespace Showcase.Tests;
+
+public class AppDictionaryTests
+{
+    static Application app { get { TestApp.Start(); return Application.Current; } }
+
+    static INameScope Templated(string key, Control control)
+    {
+        control.Style = (Style)app.Resources[key];
+        control.ApplyTemplate();
+        return NameScope.GetNameScope((FrameworkElement)VisualTreeHelper.GetChild(control, 0));
+    }
+
+    [Fact]
+    public void ButtonStylesAreEightAndNoDropShadowHasNoShadow()
+    {
+        var buttons = (ResourceDictionary)OpenSilver.Internal.Xaml.XamlComponents.Create("/OpenSilver.Samples.Showcase;component/Other/MaterialDesign_Styles_Kit/MaterialDesign_Button_Styles.xaml");
+        Assert.Equal(8, buttons.Count);
+        Assert.Null(((Border)Templated("MaterialDesign_Button_Style_NoDropShadow", new Button()).FindName("InnerBorder")).Effect);
+        Assert.NotNull(((Border)Templated("MaterialDesign_Button_Style", new Button()).FindName("InnerBorder")).Effect);
+    }
+
+    [Fact]
+    public void HeaderControlStyleShowsItsContent()
+    {
+        var scope = Templated("HeaderControl_Style", new ContentControl { Content = "Border" });
+        Assert.Equal("Border", ((TextBlock)scope.FindName("HeaderText")).Text);
+    }
+
+    [Fact]
+    public void ConvertersConvert()
+    {
+        var accent = (SolidColorBrush)new AccentColorConverter().Convert(new SolidColorBrush(Color.FromArgb(255, 100, 200, 50)), typeof(Brush), null, null);
+        Assert.Equal(Color.FromArgb(255, 80, 160, 40), accent.Color);
+        Assert.Equal(new CornerRadius(20), new DoubleToCornerRadiusConverter().Convert(40.0, typeof(CornerRadius), null, null));
+        Assert.Equal(new CornerRadius(0), new DoubleToCornerRadiusConverter().Convert(double.NaN, typeof(CornerRadius), null, null));
+        Assert.Equal(Visibility.Visible, new TextToPlaceholderTextVisibilityConverter().Convert("", typeof(Visibility), null, null));
+        Assert.Equal(Visibility.Collapsed, new TextToPlaceholderTextVisibilityConverter().Convert("x", typeof(Visibility), null, null));
+    }
+}
