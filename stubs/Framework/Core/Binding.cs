@@ -153,7 +153,7 @@ namespace System.Windows.Data
                 {
                     case RelativeSourceMode.Self: return target;
                     case RelativeSourceMode.TemplatedParent:
-                        var tp = (target as FrameworkElement)?.TemplatedParent;
+                        var tp = (target as FrameworkElement)?.TemplatedParent ?? target.TemplateOwner;
                         found = tp != null;
                         return tp;
                     default:

@@ -125,6 +125,8 @@ namespace System.Windows
         }
 
         readonly Dictionary<DependencyProperty, Entry> values = new Dictionary<DependencyProperty, Entry>();
+        /// <summary>The control whose template made this object (for objects that are not elements, e.g. key frames).</summary>
+        internal DependencyObject TemplateOwner;
         internal event Action<DependencyObject, DependencyPropertyChangedEventArgs> InternalPropertyChanged;
 
         public Threading.Dispatcher Dispatcher => Threading.Dispatcher.Current;

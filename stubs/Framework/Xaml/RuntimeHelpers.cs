@@ -41,6 +41,7 @@ namespace OpenSilver.Internal.Xaml
                     NameScope.SetNameScope(fe, context.NameScope);
             }
             if (instance is ResourceDictionary rd && rd.BaseComponentPath == null) rd.BaseComponentPath = context.ComponentPath;
+            if (instance is DependencyObject d && context.TemplateOwner != null) d.TemplateOwner = context.TemplateOwner;
             context.Stack.Add(instance);
             return instance;
         }
