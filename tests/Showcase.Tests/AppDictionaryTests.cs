@@ -19,6 +19,24 @@ public class AppDictionaryTests
     }
 
     [Fact]
+    public void AppStartsWithEveryMergedDictionary()
+    {
+        var merged = app.Resources.MergedDictionaries;
+        Assert.Equal(15, merged.Count);
+        Assert.All(merged, d => Assert.NotEmpty(d));
+    }
+
+    [Fact]
+    public void XamlCheckBoxStyleBuildsItsTemplateAndFollowsChecking()
+    {
+        var box = new CheckBox();
+        var scope = Templated("MaterialDesign_CheckBox_Style", box);
+        Assert.NotNull(scope.FindName("OuterGrid"));
+        box.PerformClick();
+        Assert.True(box.IsChecked);
+    }
+
+    [Fact]
     public void ButtonStylesAreEightAndNoDropShadowHasNoShadow()
     {
         var buttons = (ResourceDictionary)OpenSilver.Internal.Xaml.XamlComponents.Create("/OpenSilver.Samples.Showcase;component/Other/MaterialDesign_Styles_Kit/MaterialDesign_Button_Styles.xaml");
