@@ -1,0 +1,29 @@
+using System.Linq;
+using System.Windows.Controls;
+using OpenSilver.Samples.Showcase;
+using Xunit;
+
+namespace Showcase.Tests
+{
+    public class NetFrameworkTests
+    {
+        [Fact]
+        public void DispatcherTimer_counts_while_started_and_holds_when_stopped()
+        {
+            var card = TestApp.Open<DispatcherTimer_Demo>();
+            var counter = TestApp.Find<TextBlock>(card, "CounterTextBlock");
+            ButtonOf(card, "Start").PerformClick();
+            TestApp.Pump(2300);
+            ButtonOf(card, "Stop").PerformClick();
+            var held = counter.Text;
+            TestApp.Pump(1200);
+            Assert.InRange(int.Parse(held), 1, 2);
+            Assert.Equal(held, counter.Text);
+            ButtonOf(card, "VIEW SOURCE...").PerformClick();
+            Assert.EndsWith(@"Showcase\DispatcherTimer_Demo.xaml", TestApp.Messages.Single());
+        }
+
+        static Button ButtonOf(System.Windows.DependencyObject root, string text)
+            => TestApp.Tree(root).OfType<Button>().First(b => b.Content as string == text || (b.Content as TextBlock)?.Text == text);
+    }
+}
