@@ -1,5 +1,7 @@
+using System;
 using System.Linq;
 using System.Windows.Controls;
+using OpenSilver.Extensions.FileOpenDialog;
 using OpenSilver.Samples.Showcase;
 using Xunit;
 
@@ -21,6 +23,17 @@ namespace Showcase.Tests
             Assert.Equal(held, counter.Text);
             ButtonOf(card, "VIEW SOURCE...").PerformClick();
             Assert.EndsWith(@"Showcase\DispatcherTimer_Demo.xaml", TestApp.Messages.Single());
+        }
+
+        [Fact]
+        public void File_Open_loads_both_files_and_shows_the_first()
+        {
+            var card = TestApp.Open<File_Open_Demo>();
+            var dialog = TestApp.Find<ControlForDisplayingTheFileOpenDialog>(card, "openFileDialog");
+            dialog.RaiseEvent("FileNamesReady", EventArgs.Empty);
+            Assert.Equal(new[] { "FileExample.txt", "FileExample2.txt" }, dialog.Files.Select(f => f.Name));
+            ButtonOf(card, "VIEW SOURCE...").PerformClick();
+            Assert.StartsWith("Hello from FileExample.txt!", TestApp.Messages.Single());
         }
 
         static Button ButtonOf(System.Windows.DependencyObject root, string text)
