@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Controls;
 using OpenSilver.Extensions.FileOpenDialog;
@@ -34,6 +35,16 @@ namespace Showcase.Tests
             Assert.Equal(new[] { "FileExample.txt", "FileExample2.txt" }, dialog.Files.Select(f => f.Name));
             ButtonOf(card, "VIEW SOURCE...").PerformClick();
             Assert.StartsWith("Hello from FileExample.txt!", TestApp.Messages.Single());
+        }
+
+        [Fact]
+        public void File_Save_writes_the_data_to_the_file_the_host_names()
+        {
+            var path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Environment.SetEnvironmentVariable("SHOWCASE_SAVE_FILE", path);
+            ButtonOf(TestApp.Open<File_Save_Demo>(), "Click to Save a File").PerformClick();
+            Assert.Equal("This is the new device data...", File.ReadAllText(path));
+            File.Delete(path);
         }
 
         static Button ButtonOf(System.Windows.DependencyObject root, string text)

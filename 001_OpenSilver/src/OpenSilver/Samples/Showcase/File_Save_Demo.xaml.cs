@@ -12,6 +12,7 @@ namespace OpenSilver.Samples.Showcase
     /// </summary>
     public partial class File_Save_Demo : UserControl
     {
+        SaveFileDialog saveFileDialog = new SaveFileDialog();
         public File_Save_Demo()
         {
             this.InitializeComponent();
