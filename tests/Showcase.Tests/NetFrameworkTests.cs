@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Windows.Controls;
 using OpenSilver.Extensions.FileOpenDialog;
@@ -44,6 +45,17 @@ namespace Showcase.Tests
             Environment.SetEnvironmentVariable("SHOWCASE_SAVE_FILE", path);
             ButtonOf(TestApp.Open<File_Save_Demo>(), "Click to Save a File").PerformClick();
             Assert.Equal("This is the new device data...", File.ReadAllText(path));
+            File.Delete(path);
+        }
+
+        [Fact]
+        public void Zip_saves_an_archive_holding_Hello_World()
+        {
+            var path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Environment.SetEnvironmentVariable("SHOWCASE_SAVE_FILE", path);
+            ButtonOf(TestApp.Open<Zip_Demo>(), "Click to Generate ZIP File").PerformClick();
+            using (var zip = ZipFile.OpenRead(path))
+                Assert.Equal("Hello World", new StreamReader(zip.Entries.Single().Open()).ReadToEnd());
             File.Delete(path);
         }
 
