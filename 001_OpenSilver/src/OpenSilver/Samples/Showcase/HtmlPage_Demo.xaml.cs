@@ -1,6 +1,12 @@
+using System.Windows.Controls;
+
 namespace OpenSilver.Samples.Showcase
 {
-    partial class HtmlPage_Demo 
+    public partial class HtmlPage_Demo : UserControl
     {
+        public HtmlPage_Demo()
+        {
+            this.InitializeComponent();
+        }
     }
 }
