@@ -3,6 +3,7 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Windows.Controls;
+using System.Windows.Input;
 using OpenSilver.Extensions.FileOpenDialog;
 using OpenSilver.Samples.Showcase;
 using Xunit;
@@ -57,6 +58,24 @@ namespace Showcase.Tests
             using (var zip = ZipFile.OpenRead(path))
                 Assert.Equal("Hello World", new StreamReader(zip.Entries.Single().Open()).ReadToEnd());
             File.Delete(path);
+        }
+
+        [Fact]
+        public void Cards_without_handlers_show_their_content()
+        {
+            Assert.NotNull(ButtonOf(TestApp.Open<HtmlPage_Demo>(), "Get Current URL"));
+        }
+
+        [Fact]
+        public void Keyboard_reports_Enter_only()
+        {
+            var card = TestApp.Open<Keyboard_Demo>();
+            var input = TestApp.Find<TextBox>(card, "TextBoxInput");
+            input.Text = "hello";
+            input.RaiseEvent("KeyDown", new KeyEventArgs(Key.A));
+            Assert.Empty(TestApp.Messages);
+            input.RaiseEvent("KeyDown", new KeyEventArgs(Key.Enter));
+            Assert.Contains("hello", TestApp.Messages.Single());
         }
 
         static Button ButtonOf(System.Windows.DependencyObject root, string text)
