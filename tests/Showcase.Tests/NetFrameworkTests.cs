@@ -64,6 +64,7 @@ namespace Showcase.Tests
         public void Cards_without_handlers_show_their_content()
         {
             Assert.NotNull(ButtonOf(TestApp.Open<HtmlPage_Demo>(), "Get Current URL"));
+            Assert.NotNull(ButtonOf(TestApp.Open<IsolatedStorageFile_Demo>(), "Load File"));
         }
 
         [Fact]
