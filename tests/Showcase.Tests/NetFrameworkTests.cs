@@ -79,6 +79,25 @@ namespace Showcase.Tests
             Assert.Contains("hello", TestApp.Messages.Single());
         }
 
+        [Fact]
+        public void IsolatedStorageSettings_saves_to_app_data_loads_and_deletes()
+        {
+            var appData = Directory.CreateTempSubdirectory().FullName;
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", appData);
+            var card = TestApp.Open<IsolatedStorageSettings_Demo>();
+            var box = TestApp.Find<TextBox>(card, "TextBoxIsolatedStorageSettingsDemo");
+            box.Text = "kept";
+            ButtonOf(card, "Save").PerformClick();
+            Assert.Contains("kept", File.ReadAllText(Directory.GetFiles(appData, "*.json", SearchOption.AllDirectories).Single()));
+            box.Text = "";
+            ButtonOf(card, "Load").PerformClick();
+            Assert.Equal("kept", box.Text);
+            ButtonOf(card, "Delete").PerformClick();
+            ButtonOf(card, "Load").PerformClick();
+            Assert.Equal("No text has been saved yet.", TestApp.Messages.Last());
+            Directory.Delete(appData, true);
+        }
+
         static Button ButtonOf(System.Windows.DependencyObject root, string text)
             => TestApp.Tree(root).OfType<Button>().First(b => b.Content as string == text || (b.Content as TextBlock)?.Text == text);
     }
