@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using OpenSilver.Extensions.FileOpenDialog;
@@ -65,6 +66,7 @@ namespace Showcase.Tests
         {
             Assert.NotNull(ButtonOf(TestApp.Open<HtmlPage_Demo>(), "Get Current URL"));
             Assert.NotNull(ButtonOf(TestApp.Open<IsolatedStorageFile_Demo>(), "Load File"));
+            Assert.NotNull(ButtonOf(TestApp.Open<Linq_Demo>(), "Click to Test Linq"));
         }
 
         [Fact]
@@ -96,6 +98,17 @@ namespace Showcase.Tests
             ButtonOf(card, "Load").PerformClick();
             Assert.Equal("No text has been saved yet.", TestApp.Messages.Last());
             Directory.Delete(appData, true);
+        }
+
+        [Fact]
+        public void AsyncAwait_counts_down_through_awaits()
+        {
+            var card = TestApp.Open<AsyncAwait_Demo>();
+            var counter = TestApp.Find<TextBlock>(card, "TaskBasedCounterTextBlock");
+            ButtonOf(card, "Start Task-Based Countdown").PerformClick();
+            Assert.Equal(("10", Visibility.Visible), (counter.Text, counter.Visibility));
+            TestApp.Pump(1300);
+            Assert.Equal("9", counter.Text);
         }
 
         static Button ButtonOf(System.Windows.DependencyObject root, string text)
