@@ -67,6 +67,7 @@ namespace Showcase.Tests
             Assert.NotNull(ButtonOf(TestApp.Open<HtmlPage_Demo>(), "Get Current URL"));
             Assert.NotNull(ButtonOf(TestApp.Open<IsolatedStorageFile_Demo>(), "Load File"));
             Assert.NotNull(ButtonOf(TestApp.Open<Linq_Demo>(), "Click to Test Linq"));
+            Assert.NotNull(ButtonOf(TestApp.Open<JSON_Serializer_Demo>(), "Serialize"));
         }
 
         [Fact]
@@ -109,6 +110,16 @@ namespace Showcase.Tests
             Assert.Equal(("10", Visibility.Visible), (counter.Text, counter.Visibility));
             TestApp.Pump(1300);
             Assert.Equal("9", counter.Text);
+        }
+
+        [Fact]
+        public void Regex_rewrites_the_dates()
+        {
+            var card = TestApp.Open<Regex_Demo>();
+            ButtonOf(card, "Click to Replace Dates").PerformClick();
+            var output = TestApp.Find<TextBlock>(card, "TextBlockOutputOfRegexReplaceDemo").Text;
+            Assert.Contains("eclipse of 29-05-1919 was", output);
+            Assert.Contains("on 20-06-1955 and", output);
         }
 
         static Button ButtonOf(System.Windows.DependencyObject root, string text)
