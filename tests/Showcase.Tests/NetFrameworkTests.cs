@@ -122,6 +122,21 @@ namespace Showcase.Tests
             Assert.Contains("on 20-06-1955 and", output);
         }
 
+        [Fact]
+        public void DataContractSerializer_round_trips_the_edited_object()
+        {
+            var card = TestApp.Open<DataContractSerializer_Demo>();
+            var source = TestApp.Find<StackPanel>(card, "SerializationSourcePanel");
+            TestApp.Tree(source).OfType<TextBox>().Single().Text = "edited";
+            ButtonOf(card, "Click to serialize what's above and deserialize it below").PerformClick();
+            Assert.Contains("<TextField>edited</TextField>", TestApp.Messages.Single());
+            var shown = TestApp.Tree(TestApp.Find<StackPanel>(card, "SerializationDestinationPanel")).OfType<TextBlock>().Select(t => t.Text).ToList();
+            var original = (SerializableClass)source.DataContext;
+            Assert.Contains("edited", shown);
+            Assert.Contains(original.GuidField.ToString(), shown);
+            Assert.Contains("True", shown);
+        }
+
         static Button ButtonOf(System.Windows.DependencyObject root, string text)
             => TestApp.Tree(root).OfType<Button>().First(b => b.Content as string == text || (b.Content as TextBlock)?.Text == text);
     }
