@@ -138,6 +138,13 @@ namespace Showcase.Tests
             Assert.Contains("True", shown);
         }
 
+        [Fact]
+        public void GetRessourceStream_shows_the_shipped_text()
+        {
+            ButtonOf(TestApp.Open<GetRessourceStream_Demo>(), "View SampleText.txt").PerformClick();
+            Assert.StartsWith("This is the content of SampleText.txt", TestApp.Messages.Single());
+        }
+
         static Button ButtonOf(System.Windows.DependencyObject root, string text)
             => TestApp.Tree(root).OfType<Button>().First(b => b.Content as string == text || (b.Content as TextBlock)?.Text == text);
     }
