@@ -69,6 +69,7 @@ namespace Showcase.Tests
             Assert.NotNull(ButtonOf(TestApp.Open<Linq_Demo>(), "Click to Test Linq"));
             Assert.NotNull(ButtonOf(TestApp.Open<JSON_Serializer_Demo>(), "Serialize"));
             Assert.Contains(TestApp.Tree(TestApp.Open<Console_Demo>()), d => (d as TextBlock)?.Text == "(Demo under construction)");
+            Assert.Contains(TestApp.Tree(TestApp.Open<RESX_Demo>()), d => (d as TextBlock)?.Text == "(Demo under construction)");
         }
 
         [Fact]
