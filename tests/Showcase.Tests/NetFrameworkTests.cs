@@ -70,6 +70,7 @@ namespace Showcase.Tests
             Assert.NotNull(ButtonOf(TestApp.Open<JSON_Serializer_Demo>(), "Serialize"));
             Assert.Contains(TestApp.Tree(TestApp.Open<Console_Demo>()), d => (d as TextBlock)?.Text == "(Demo under construction)");
             Assert.Contains(TestApp.Tree(TestApp.Open<RESX_Demo>()), d => (d as TextBlock)?.Text == "(Demo under construction)");
+            Assert.NotNull(TestApp.Find<TextBox>(TestApp.Open<Clipboard_SetText_Demo>(), "ClipboardTextBox"));
         }
 
         [Fact]
