@@ -71,6 +71,8 @@ namespace Showcase.Tests
             Assert.Contains(TestApp.Tree(TestApp.Open<Console_Demo>()), d => (d as TextBlock)?.Text == "(Demo under construction)");
             Assert.Contains(TestApp.Tree(TestApp.Open<RESX_Demo>()), d => (d as TextBlock)?.Text == "(Demo under construction)");
             Assert.NotNull(TestApp.Find<TextBox>(TestApp.Open<Clipboard_SetText_Demo>(), "ClipboardTextBox"));
+            var invoice = TestApp.Tree(TestApp.Open<Printing_Demo>()).OfType<Invoice>().Single();
+            Assert.Contains(TestApp.Tree(invoice), d => (d as TextBlock)?.Text == "INVOICE");
         }
 
         [Fact]

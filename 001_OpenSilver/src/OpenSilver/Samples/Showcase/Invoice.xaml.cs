@@ -1,0 +1,12 @@
+using System.Windows.Controls;
+
+namespace OpenSilver.Samples.Showcase
+{
+    public partial class Invoice : UserControl
+    {
+        public Invoice()
+        {
+            this.InitializeComponent();
+        }
+    }
+}
