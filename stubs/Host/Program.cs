@@ -25,6 +25,7 @@ namespace Host
             try
             {
                 new OpenSilver.Samples.Showcase.App();
+                Application.Current.Host.Content.FullScreenChanged += (s, e) => Console.WriteLine("[FullScreen] " + Application.Current.Host.Content.IsFullScreen);
                 Pump();
             }
             catch (Exception ex)

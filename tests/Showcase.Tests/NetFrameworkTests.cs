@@ -149,6 +149,16 @@ namespace Showcase.Tests
             Assert.StartsWith("This is the content of SampleText.txt", TestApp.Messages.Single());
         }
 
+        [Fact]
+        public void FullScreen_switches_the_host_window()
+        {
+            var card = TestApp.Open<FullScreen_Demo>();
+            ButtonOf(card, "Go Full Screen").PerformClick();
+            Assert.True(Application.Current.Host.Content.IsFullScreen);
+            ButtonOf(card, "Exit Full Screen").PerformClick();
+            Assert.False(Application.Current.Host.Content.IsFullScreen);
+        }
+
         static Button ButtonOf(System.Windows.DependencyObject root, string text)
             => TestApp.Tree(root).OfType<Button>().First(b => b.Content as string == text || (b.Content as TextBlock)?.Text == text);
     }
