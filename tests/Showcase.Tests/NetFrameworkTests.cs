@@ -14,6 +14,15 @@ namespace Showcase.Tests
     public class NetFrameworkTests
     {
         [Fact]
+        public void Net_Framework_page_shows_its_19_cards()
+        {
+            var page = TestApp.Open<Net_Framework>();
+            var panel = TestApp.Tree(page).OfType<WrapPanelWithProgressiveLoading>().Single();
+            Assert.Equal(19, panel.Children.Count);
+            Assert.All(panel.Children, card => Assert.True(TestApp.Tree(card).Count() > 5));
+        }
+
+        [Fact]
         public void DispatcherTimer_counts_while_started_and_holds_when_stopped()
         {
             var card = TestApp.Open<DispatcherTimer_Demo>();
