@@ -8,7 +8,7 @@ using System.Windows.Media.Animation;
 /// <summary>
 /// Builds the default template parts of the theme.
 /// </summary>
-internal sealed partial class GenericThemeFactory
+public sealed partial class ǀǀOpensilverǀǀControlsǀǀLayoutǀǀToolkitǀǀComponentǀǀThemesǀǀGenericǀǀXamlǀǀFactory
 {
     /// <summary>
     /// Creates the visual tree of the AccordionItem template.

@@ -137,6 +137,12 @@ namespace OpenSilver.Internal.Xaml
                     found = asm.GetType(name) ?? asm.GetType(name + "." + name);
                     if (found != null) break;
                 }
+                if (found == null && componentPath.Contains(";component/"))
+                {
+                    // A referenced library that no code has touched yet is loaded by the name its path gives.
+                    try { var asm = Assembly.Load(componentPath.TrimStart('/').Split(';')[0]); found = asm.GetType(name) ?? asm.GetType(name + "." + name); }
+                    catch (System.IO.IOException) { }
+                }
                 if (found != null) cache[name] = found;
                 return found;
             }
