@@ -16,7 +16,7 @@ namespace Host
 {
     public static class Program
     {
-        const string Help = "commands: open <Class> | click <name or text> | type <name> <text> | select <name> <index> | check <name> | raise <name> <event> [arg] | resize <w> <h> | wait <ms> | tree | quit";
+        const string Help = "commands: open <Class> [<dictionary component path> [<style key>]] | click <name or text> | type <name> <text> | select <name> <index> | check <name> | raise <name> <event> [arg] | resize <w> <h> | wait <ms> | tree | quit";
 
         public static int Main(string[] args)
         {
@@ -114,13 +114,22 @@ namespace Host
         }
 
         /// <summary>Shows any page or control by class name, as the browser's address does.</summary>
-        static void Open(string className)
+        static void Open(string line)
         {
+            var words = line.Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
+            var className = words[0];
+            foreach (var file in System.IO.Directory.GetFiles(AppContext.BaseDirectory, "OpenSilver*.dll")) Assembly.LoadFrom(file);
             var type = AppDomain.CurrentDomain.GetAssemblies()
                 .SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); } })
                 .FirstOrDefault(t => (t.Name == className || t.FullName == className) && typeof(UIElement).IsAssignableFrom(t) && !t.IsAbstract)
                 ?? throw new ArgumentException("No page or control named " + className);
             var element = (UIElement)Activator.CreateInstance(type);
+            if (words.Length > 1 && element is FrameworkElement styled)
+            {
+                // A style from a dictionary by its component path: the one keyed by the given key, else by the type.
+                var dictionary = (ResourceDictionary)OpenSilver.Internal.Xaml.XamlComponents.Create(words[1]);
+                styled.Style = (Style)dictionary[words.Length > 2 ? words[2] : (object)type];
+            }
             var show = type.GetMethod("Show", Type.EmptyTypes);
             if (show != null && element is Control && !(element is UserControl)) show.Invoke(element, null);
             else Window.Current.Content = element;
