@@ -168,7 +168,7 @@ namespace System.Windows.Media
         public static DependencyObject GetChild(DependencyObject reference, int childIndex) => ((UIElement)reference).VisualChildren.ElementAt(childIndex);
         public static DependencyObject GetParent(DependencyObject reference) => (reference as UIElement)?.VisualParent;
 
-        /// <summary>The visible, hit-testable elements whose box (position and size set, no layout) holds the point, topmost first.</summary>
+        /// <summary>The visible, hit-testable elements whose box (position and size set, no layout) holds the point, topmost (last, highest ZIndex) first; a ClipToBounds element hides its children outside its box.</summary>
         public static IEnumerable<UIElement> FindElementsInHostCoordinates(Point intersectingPoint, UIElement subtree)
         {
             var found = new List<UIElement>();
@@ -179,8 +179,9 @@ namespace System.Windows.Media
                 {
                     var p = e.HostPosition();
                     if (new Rect(p.X, p.Y, fe.ActualWidth, fe.ActualHeight).Contains(intersectingPoint)) found.Add(e);
+                    else if (fe.ClipToBounds) return;
                 }
-                foreach (var c in e.VisualChildren) Walk(c);
+                foreach (var c in e.VisualChildren.OrderBy(c => (int)c.GetValue(Canvas.ZIndexProperty))) Walk(c);
             }
             if (subtree != null) Walk(subtree);
             found.Reverse();

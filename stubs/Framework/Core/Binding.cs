@@ -104,7 +104,7 @@ namespace System.Windows.Data
         internal override void Attach(DependencyObject t, DependencyProperty p)
         {
             target = t; targetProperty = p;
-            if (UsesDataContext && t is FrameworkElement fe)
+            if (UsesDataContext && ContextElement is FrameworkElement fe)
             {
                 fe.InternalPropertyChanged += OnTargetChanged;
                 unsubscribeTarget = () => fe.InternalPropertyChanged -= OnTargetChanged;
@@ -119,6 +119,16 @@ namespace System.Windows.Data
             unsubscribeTarget?.Invoke();
             Unwatch();
             lock (pending) pending.Remove(this);
+        }
+
+        /// <summary>The element whose DataContext and names the binding reads: the target, or the element a non-element target (a trigger, an action) is on.</summary>
+        FrameworkElement ContextElement
+        {
+            get
+            {
+                for (var d = target; d != null; d = d.InheritanceParent) if (d is FrameworkElement fe) return fe;
+                return null;
+            }
         }
 
         bool UsesDataContext => ParentBinding.Source == null && ParentBinding.ElementName == null && ParentBinding.RelativeSource == null;
@@ -142,7 +152,7 @@ namespace System.Windows.Data
             if (b.Source != null) return b.Source;
             if (b.ElementName != null)
             {
-                var fe = target as FrameworkElement;
+                var fe = ContextElement;
                 var el = fe?.FindName(b.ElementName);
                 found = el != null;
                 return el;
@@ -167,7 +177,7 @@ namespace System.Windows.Data
             }
             if (targetProperty == FrameworkElement.DataContextProperty)
                 return (target as FrameworkElement)?.ParentOrVisualParent?.GetValue(FrameworkElement.DataContextProperty);
-            return (target as FrameworkElement)?.DataContext;
+            return ContextElement?.DataContext;
         }
 
         void Unwatch()
@@ -208,8 +218,9 @@ namespace System.Windows.Data
                     result = string.Format(ParentBinding.StringFormat.Contains("{0") ? ParentBinding.StringFormat : "{0:" + ParentBinding.StringFormat + "}", result);
                 result = ToTarget(result);
             }
-            value = result;
-            if (notify && !Equals(old, value)) target.OnExpressionChanged(targetProperty);
+            // The new value is taken inside the change, so that the target sees old and new values.
+            if (notify && !Equals(old, result)) target.OnExpressionChanged(targetProperty, () => value = result);
+            else value = result;
         }
 
         object ToTarget(object v)

@@ -221,6 +221,7 @@ namespace System.Windows
 
         /// <summary>Called by an expression when its value changed.</summary>
         internal void OnExpressionChanged(DependencyProperty dp) => Change(dp, e => { });
+        internal void OnExpressionChanged(DependencyProperty dp, Action update) => Change(dp, e => update());
 
         void Change(DependencyProperty dp, Action<Entry> mutate)
         {

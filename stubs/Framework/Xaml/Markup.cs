@@ -115,9 +115,12 @@ namespace System.Windows
             this.source = source; this.sourceProperty = sourceProperty;
         }
 
-        internal override object Value
+        // The value last read from the source: a change is seen against it (a live read would already be the new value).
+        object cached = DependencyProperty.UnsetValue;
+        internal override object Value => cached;
+
+        object Read()
         {
-            get
             {
                 var v = source.GetValue(sourceProperty);
                 if (v != null && targetProperty != null && !targetProperty.PropertyType.IsInstanceOfType(v) && targetProperty.PropertyType != typeof(object))
@@ -132,6 +135,7 @@ namespace System.Windows
         internal override void Attach(DependencyObject t, DependencyProperty p)
         {
             target = t; targetProperty = p;
+            cached = Read();
             source.InternalPropertyChanged += OnSourceChanged;
         }
 
@@ -139,7 +143,7 @@ namespace System.Windows
 
         void OnSourceChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            if (e.Property == sourceProperty) target.OnExpressionChanged(targetProperty);
+            if (e.Property == sourceProperty) target.OnExpressionChanged(targetProperty, () => cached = Read());
         }
     }
 

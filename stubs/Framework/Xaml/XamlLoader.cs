@@ -126,7 +126,9 @@ namespace OpenSilver.Internal.Xaml
                             continue;
                         }
                         if (a.Name.LocalName == "Name" && instance is DependencyObject) { Name(instance, a.Value); continue; }
-                        SetMember(instance, e, a.Name.LocalName, a.Value, templateOwner);
+                        // An attached property of another namespace ("local:Owner.Property") keeps its prefix.
+                        var member = a.Name.NamespaceName.Length > 0 ? e.GetPrefixOfNamespace(a.Name.Namespace) + ":" + a.Name.LocalName : a.Name.LocalName;
+                        SetMember(instance, e, member, a.Value, templateOwner);
                     }
                     BuildChildren(e, instance, templateOwner);
                 }

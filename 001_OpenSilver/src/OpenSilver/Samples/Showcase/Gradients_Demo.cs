@@ -1,6 +1,8 @@
 #if MIGRATION
+using System.Windows;
 using System.Windows.Controls;
 #else
+using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 #endif
 
@@ -11,6 +13,11 @@ namespace OpenSilver.Samples.Showcase
         public Gradients_Demo()
         {
             InitializeComponent();
+        }
+
+        private void ButtonViewSource_Click(object sender, RoutedEventArgs e)
+        {
+            ViewSourceHelper.ShowSource(this);
         }
     }
 }

@@ -17,6 +17,17 @@ namespace OpenSilver.Samples.Showcase
             // Loads the XAML; the card, header and view-source styles must resolve as static
             // resources or loading fails.
             this.InitializeComponent();
+
+            // Adds up the wheel's movement over the border and shows the total above it.
+            this.ScrollBorder.MouseWheel += ScrollBorder_MouseWheel;
+        }
+
+        int _scrollingDistance;
+
+        void ScrollBorder_MouseWheel(object sender, System.Windows.Input.MouseWheelEventArgs e)
+        {
+            _scrollingDistance += e.Delta;
+            ScrollingDistanceTextBlock.Text = "Distance scrolled (with the mouse) on the border below: " + _scrollingDistance + ".";
         }
     }
 }
