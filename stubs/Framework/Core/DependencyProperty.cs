@@ -125,6 +125,8 @@ namespace System.Windows
         }
 
         readonly Dictionary<DependencyProperty, Entry> values = new Dictionary<DependencyProperty, Entry>();
+        /// <summary>The control whose template made this object (for objects that are not elements, e.g. key frames).</summary>
+        internal DependencyObject TemplateOwner;
         internal event Action<DependencyObject, DependencyPropertyChangedEventArgs> InternalPropertyChanged;
 
         public Threading.Dispatcher Dispatcher => Threading.Dispatcher.Current;
@@ -216,7 +218,7 @@ namespace System.Windows
 
         internal void SetStyleValue(DependencyProperty dp, object value) => Change(dp, e => e.StyleValue = value);
         internal void SetThemeValue(DependencyProperty dp, object value) => Change(dp, e => e.ThemeValue = value);
-        internal void SetAnimatedValue(DependencyProperty dp, object value) => Change(dp, e => e.Animated = value);
+        internal void SetAnimatedValue(DependencyProperty dp, object value) => Change(dp, e => e.Animated = Coerce(dp, value));
         internal void ClearAnimatedValue(DependencyProperty dp) => Change(dp, e => e.Animated = DependencyProperty.UnsetValue);
 
         /// <summary>Called by an expression when its value changed.</summary>

@@ -34,7 +34,8 @@ namespace OpenSilver.Internal.Xaml
             context.ComponentPath = componentPath;
             scopes.Remove(component);
             scopes.Add(component, context.NameScope);
-            new Reader(context, component).Build(doc.Root, component, null);
+            try { new Reader(context, component).Build(doc.Root, component, null); }
+            finally { RuntimeHelpers.EndLoad(context); }
         }
 
         sealed class Reader
@@ -48,7 +49,7 @@ namespace OpenSilver.Internal.Xaml
             {
                 "System.Windows.Controls", "System.Windows", "System.Windows.Shapes", "System.Windows.Media", "System.Windows.Media.Animation",
                 "System.Windows.Media.Effects", "System.Windows.Media.Imaging", "System.Windows.Documents", "System.Windows.Controls.Primitives",
-                "System.Windows.Data", "System.Windows.Navigation", "System.Windows.Input", "CSHTML5.Native.Html.Controls",
+                "System.Windows.Data", "System.Windows.Navigation", "System.Windows.Input", "CSHTML5.Native.Html.Controls", "System.Windows.Markup",
             };
 
             static readonly Dictionary<string, Type> typeCache = new Dictionary<string, Type>();
@@ -79,7 +80,7 @@ namespace OpenSilver.Internal.Xaml
             {
                 foreach (var ns in Namespaces(name.NamespaceName))
                 {
-                    var t = FindType(ns + "." + name.LocalName);
+                    var t = FindType(ns + "." + name.LocalName) ?? FindType(ns + "." + name.LocalName + "Extension");
                     if (t != null) return t;
                 }
                 throw new XamlParseException("Unknown type " + name.LocalName + " in " + name.NamespaceName);
@@ -238,6 +239,7 @@ namespace OpenSilver.Internal.Xaml
                     return;
                 }
                 var value = Build(items[0], null, templateOwner);
+                if (value is MarkupExtension me && !propType.IsInstanceOfType(me)) value = RuntimeHelpers.CallProvideValue(context, me);
                 Assign(instance, attached ? ownerType : null, propName, value);
             }
 
