@@ -144,7 +144,7 @@ namespace Host
 
         static IEnumerable<DependencyObject> All() => Roots().SelectMany(r => Walk(r)).Distinct();
 
-        /// <summary>An element by x:Name, else a button, menu item or text showing that text.</summary>
+        /// <summary>An element by x:Name, else a button, menu item or text showing that text, else the first of that type.</summary>
         static DependencyObject Find(string key)
         {
             var all = All().ToList();
@@ -155,6 +155,8 @@ namespace Host
             var byText = all.OfType<FrameworkElement>().FirstOrDefault(e => Text(e)?.Trim().Equals(key, StringComparison.OrdinalIgnoreCase) == true && (e is ButtonBase || e.GetType().GetMethod("PerformClick", Type.EmptyTypes) != null))
                 ?? all.OfType<FrameworkElement>().FirstOrDefault(e => Text(e)?.Trim().Equals(key, StringComparison.OrdinalIgnoreCase) == true);
             if (byText != null) return byText;
+            var byType = all.OfType<FrameworkElement>().FirstOrDefault(e => e.GetType().Name == key);
+            if (byType != null) return byType;
             throw new ArgumentException("Nothing named or showing '" + key + "'");
         }
 

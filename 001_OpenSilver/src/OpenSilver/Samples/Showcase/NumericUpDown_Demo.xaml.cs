@@ -1,0 +1,18 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace OpenSilver.Samples.Showcase
+{
+    public partial class NumericUpDown_Demo : UserControl
+    {
+        public NumericUpDown_Demo()
+        {
+            this.InitializeComponent();
+        }
+
+        private void ButtonViewSource_Click(object sender, RoutedEventArgs e)
+        {
+            ViewSourceHelper.ShowSource(this);
+        }
+    }
+}
