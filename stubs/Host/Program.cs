@@ -16,7 +16,7 @@ namespace Host
 {
     public static class Program
     {
-        const string Help = "commands: open <Class> | click <name or text> | type <name> <text> | select <name> <index> | check <name> | raise <name> <event> [arg] | resize <w> <h> | wait <ms> | tree | quit";
+        const string Help = "commands: open <Class> | click <name or text> | type <name> <text> | select <name> <index> | check <name> | raise <name or "text"> <event> [arg] | resize <w> <h> | wait <ms> | tree | quit";
 
         public static int Main(string[] args)
         {
@@ -109,6 +109,9 @@ namespace Host
 
         static (string, string) Split(string s)
         {
+            // A name or text with spaces is given in quotes: raise "Some button" MouseEnter
+            int close = s.StartsWith("\"") ? s.IndexOf('"', 1) : -1;
+            if (close > 0) return (s.Substring(1, close - 1), s.Substring(close + 1).Trim());
             var p = s.Split(' ', 2);
             return (p[0], p.Length > 1 ? p[1] : "");
         }
