@@ -16,7 +16,7 @@ namespace Host
 {
     public static class Program
     {
-        const string Help = "commands: open <Class> | click <name or text> | type <name> <text> | select <name> <index> | check <name> | raise <name or "text"> <event> [arg] | resize <w> <h> | wait <ms> | tree | quit";
+        const string Help = "commands: open <Class> | click <name or text> | type <name> <text> | select <name> <index> | check <name> | raise <name> <event> [arg] | resize <w> <h> | wait <ms> | tree | quit";
 
         public static int Main(string[] args)
         {
