@@ -1,5 +1,6 @@
 // Stand-in for the UI framework's tooltip behaviour: an element with a ToolTipService.ToolTip shows
-// it (a ToolTip, or its value wrapped in one) above the page while the mouse is over the element.
+// it (a ToolTip, or its value wrapped in one) above the page while the mouse is over the element
+// (until the mouse leaves or the element is unloaded).
 using OpenSilver.Internal;
 using System.Windows.Input;
 
@@ -27,10 +28,12 @@ namespace System.Windows.Controls
                 if (!(d is UIElement element)) return;
                 element.MouseEnter -= Open;
                 element.MouseLeave -= Close;
+                if (element is FrameworkElement fe) fe.Unloaded -= Close;
                 element.ClearValue(ShownToolTipProperty);
                 if (e.NewValue == null) return;
                 element.MouseEnter += Open;
                 element.MouseLeave += Close;
+                if (element is FrameworkElement shown) shown.Unloaded += Close;
             };
         }
 
@@ -47,7 +50,7 @@ namespace System.Windows.Controls
             tip.IsOpen = true;
         }
 
-        static void Close(object sender, MouseEventArgs e)
+        static void Close(object sender, RoutedEventArgs e)
         {
             if (((UIElement)sender).GetValue(ShownToolTipProperty) is ToolTip tip) tip.IsOpen = false;
         }
