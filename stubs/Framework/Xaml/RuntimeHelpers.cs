@@ -41,6 +41,7 @@ namespace OpenSilver.Internal.Xaml
                     NameScope.SetNameScope(fe, context.NameScope);
             }
             if (instance is ResourceDictionary rd && rd.BaseComponentPath == null) rd.BaseComponentPath = context.ComponentPath;
+            if (instance is DependencyObject d && context.TemplateOwner != null) d.TemplateOwner = context.TemplateOwner;
             context.Stack.Add(instance);
             return instance;
         }
@@ -152,6 +153,12 @@ namespace OpenSilver.Internal.Xaml
                 {
                     found = asm.GetType(name) ?? asm.GetType(name + "." + name);
                     if (found != null) break;
+                }
+                if (found == null && componentPath.Contains(";component/"))
+                {
+                    // A referenced library that no code has touched yet is loaded by the name its path gives.
+                    try { var asm = Assembly.Load(componentPath.TrimStart('/').Split(';')[0]); found = asm.GetType(name) ?? asm.GetType(name + "." + name); }
+                    catch (System.IO.IOException) { }
                 }
                 if (found != null) cache[name] = found;
                 return found;
