@@ -111,6 +111,9 @@ namespace Host
 
         static (string, string) Split(string s)
         {
+            // A name or text with spaces is given in quotes: raise "Some button" MouseEnter
+            int close = s.StartsWith("\"") ? s.IndexOf('"', 1) : -1;
+            if (close > 0) return (s.Substring(1, close - 1), s.Substring(close + 1).Trim());
             var p = s.Split(' ', 2);
             return (p[0], p.Length > 1 ? p[1] : "");
         }
