@@ -16,15 +16,17 @@ namespace Host
 {
     public static class Program
     {
-        const string Help = "commands: open <Class> | click <name or text> | type <name> <text> | select <name> <index> | check <name> | raise <name> <event> [arg] | resize <w> <h> | wait <ms> | tree | quit";
+        const string Help = "commands: open <Class> [<dictionary component path> [<style key>]] | click <name or text> | type <name> <text> | select <name> <index> | check <name> | raise <name> <event> [arg] | resize <w> <h> | wait <ms> | tree | quit";
 
         public static int Main(string[] args)
         {
             MessageBox.Shown += text => Console.WriteLine("[MessageBox] " + text);
+            System.Diagnostics.Trace.Listeners.Add(new System.Diagnostics.TextWriterTraceListener(Console.Out));
             System.Windows.Browser.HtmlPage.Navigated += (uri, target) => Console.WriteLine("[Navigate] " + uri + " (" + target + ")");
             try
             {
                 new OpenSilver.Samples.Showcase.App();
+                Application.Current.Host.Content.FullScreenChanged += (s, e) => Console.WriteLine("[FullScreen] " + Application.Current.Host.Content.IsFullScreen);
                 Pump();
             }
             catch (Exception ex)
@@ -109,18 +111,30 @@ namespace Host
 
         static (string, string) Split(string s)
         {
+            // A name or text with spaces is given in quotes: raise "Some button" MouseEnter
+            int close = s.StartsWith("\"") ? s.IndexOf('"', 1) : -1;
+            if (close > 0) return (s.Substring(1, close - 1), s.Substring(close + 1).Trim());
             var p = s.Split(' ', 2);
             return (p[0], p.Length > 1 ? p[1] : "");
         }
 
         /// <summary>Shows any page or control by class name, as the browser's address does.</summary>
-        static void Open(string className)
+        static void Open(string line)
         {
+            var words = line.Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
+            var className = words[0];
+            foreach (var file in System.IO.Directory.GetFiles(AppContext.BaseDirectory, "OpenSilver*.dll")) Assembly.LoadFrom(file);
             var type = AppDomain.CurrentDomain.GetAssemblies()
                 .SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); } })
                 .FirstOrDefault(t => (t.Name == className || t.FullName == className) && typeof(UIElement).IsAssignableFrom(t) && !t.IsAbstract)
                 ?? throw new ArgumentException("No page or control named " + className);
             var element = (UIElement)Activator.CreateInstance(type);
+            if (words.Length > 1 && element is FrameworkElement styled)
+            {
+                // A style from a dictionary by its component path: the one keyed by the given key, else by the type.
+                var dictionary = (ResourceDictionary)OpenSilver.Internal.Xaml.XamlComponents.Create(words[1]);
+                styled.Style = (Style)dictionary[words.Length > 2 ? words[2] : (object)type];
+            }
             var show = type.GetMethod("Show", Type.EmptyTypes);
             if (show != null && element is Control && !(element is UserControl)) show.Invoke(element, null);
             else Window.Current.Content = element;
@@ -144,7 +158,7 @@ namespace Host
 
         static IEnumerable<DependencyObject> All() => Roots().SelectMany(r => Walk(r)).Distinct();
 
-        /// <summary>An element by x:Name, else a button, menu item or text showing that text.</summary>
+        /// <summary>An element by x:Name, else a button, menu item or text showing that text, else the first of that type.</summary>
         static DependencyObject Find(string key)
         {
             var all = All().ToList();
@@ -155,6 +169,9 @@ namespace Host
             var byText = all.OfType<FrameworkElement>().FirstOrDefault(e => Text(e)?.Trim().Equals(key, StringComparison.OrdinalIgnoreCase) == true && (e is ButtonBase || e.GetType().GetMethod("PerformClick", Type.EmptyTypes) != null))
                 ?? all.OfType<FrameworkElement>().FirstOrDefault(e => Text(e)?.Trim().Equals(key, StringComparison.OrdinalIgnoreCase) == true);
             if (byText != null) return byText;
+            // An element with no name nor text, by its type (e.g. "Rectangle").
+            var byType = all.OfType<FrameworkElement>().FirstOrDefault(e => e.GetType().Name == key);
+            if (byType != null) return byType;
             throw new ArgumentException("Nothing named or showing '" + key + "'");
         }
 
