@@ -1,0 +1,12 @@
+using System.Windows.Controls;
+
+namespace OpenSilver.Samples.Showcase
+{
+    public partial class Performance : UserControl
+    {
+        public Performance()
+        {
+            this.InitializeComponent();
+        }
+    }
+}
