@@ -19,6 +19,53 @@ using Color = System.Windows.Media.Color;
 [EditorBrowsable(EditorBrowsableState.Never)]
 public sealed partial class ǀǀOpensilverǀǀSamplesǀǀShowcaseǀǀComponentǀǀSamplesǀǀMaterial_DesignǀǀMaterial_DesignǀǀXamlǀǀFactory : IXamlComponentFactory<Material_Design>, IXamlComponentFactory, IXamlComponentLoader<Material_Design>, IXamlComponentLoader
 {
+    public static object Instantiate() { return CreateComponentImpl(); }
+
+    Material_Design IXamlComponentFactory<Material_Design>.CreateComponent() { return CreateComponentImpl(); }
+
+    object IXamlComponentFactory.CreateComponent() { return CreateComponentImpl(); }
+
+    void IXamlComponentLoader<Material_Design>.LoadComponent(Material_Design component) { LoadComponentImpl(component); }
+
+    void IXamlComponentLoader.LoadComponent(object component) { LoadComponentImpl((Material_Design)component); }
+
+    private static void LoadComponentImpl(Material_Design __UserControl_0)
+    {
+        if ((object)__UserControl_0 != null)
+        {
+            ((UIElement)(object)__UserControl_0).XamlSourcePath = @"OpenSilver.Samples.Showcase\Samples\Material_Design\Material_Design.xaml";
+        }
+
+        XamlContext xamlContext = RuntimeHelpers.Create_XamlContext();
+        RuntimeHelpers.XamlContext_WriteStartObject<Material_Design>(xamlContext, __UserControl_0);
+        // The names and the "..." buttons stand in two columns, one row per item of the DataContext.
+        var __StackPanel_1 = RuntimeHelpers.XamlContext_WriteStartObject<StackPanel>(xamlContext, new StackPanel());
+        __StackPanel_1.Orientation = Orientation.Horizontal;
+        var __ItemsControl_2 = RuntimeHelpers.XamlContext_WriteStartObject<ItemsControl>(xamlContext, new ItemsControl());
+        var _Binding_3 = RuntimeHelpers.XamlContext_WriteStartObject<Binding>(xamlContext, new Binding());
+        RuntimeHelpers.XamlContext_WriteEndObject(xamlContext);
+        BindingOperations.SetBinding(__ItemsControl_2, ItemsControl.ItemsSourceProperty, _Binding_3);
+        var __DataTemplate_4 = RuntimeHelpers.XamlContext_WriteStartObject<DataTemplate>(xamlContext, new DataTemplate());
+        RuntimeHelpers.SetTemplateContent(__DataTemplate_4, xamlContext, Create_DataTemplate_b7e1c085459346cc8e9396493e02132a);
+        RuntimeHelpers.XamlContext_WriteEndObject(xamlContext);
+        __ItemsControl_2.ItemTemplate = __DataTemplate_4;
+        RuntimeHelpers.XamlContext_WriteEndObject(xamlContext);
+        __StackPanel_1.Children.Add(__ItemsControl_2);
+        var __ItemsControl_5 = RuntimeHelpers.XamlContext_WriteStartObject<ItemsControl>(xamlContext, new ItemsControl());
+        var _Binding_6 = RuntimeHelpers.XamlContext_WriteStartObject<Binding>(xamlContext, new Binding());
+        RuntimeHelpers.XamlContext_WriteEndObject(xamlContext);
+        BindingOperations.SetBinding(__ItemsControl_5, ItemsControl.ItemsSourceProperty, _Binding_6);
+        var __DataTemplate_7 = RuntimeHelpers.XamlContext_WriteStartObject<DataTemplate>(xamlContext, new DataTemplate());
+        RuntimeHelpers.SetTemplateContent(__DataTemplate_7, xamlContext, Create_DataTemplate_7eb8e1e604674b229e4343ce19f821d5);
+        RuntimeHelpers.XamlContext_WriteEndObject(xamlContext);
+        __ItemsControl_5.ItemTemplate = __DataTemplate_7;
+        RuntimeHelpers.XamlContext_WriteEndObject(xamlContext);
+        __StackPanel_1.Children.Add(__ItemsControl_5);
+        RuntimeHelpers.XamlContext_WriteEndObject(xamlContext);
+        __UserControl_0.Content = __StackPanel_1;
+        RuntimeHelpers.XamlContext_WriteEndObject(xamlContext);
+    }
+
     private static Material_Design CreateComponentImpl()
     {
         // Instantiated through the helper rather than with a direct constructor call.
