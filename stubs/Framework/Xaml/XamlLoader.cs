@@ -359,7 +359,7 @@ namespace OpenSilver.Internal.Xaml
                     return;
                 }
                 var p = instance.GetType().GetProperty(propName);
-                if (value is BindingBase) return;
+                if (value is BindingBase && !p.PropertyType.IsInstanceOfType(value)) return;
                 p.SetValue(instance, Coerce(value, p.PropertyType));
             }
 

@@ -8,6 +8,7 @@ namespace OpenSilver.Samples.Showcase
         {
             // Loads the XAML card; until this runs, the autoCompleteBox field is null.
             this.InitializeComponent();
+            autoCompleteBox.ItemsSource = new string[] { "Mercury", "Venus", "Earth", "Mars", "Jupiter", "Saturn", "Uranus", "Neptune" };
         }
     }
 }

@@ -13,6 +13,15 @@ namespace OpenSilver.Samples.Showcase
         {
             // Builds the XAML card; ListBox1 is null until this runs.
             this.InitializeComponent();
+            ListBox1.ItemsSource = Planet.GetListOfPlanets();
+        }
+
+        void Button_Click_Sample(object sender, RoutedEventArgs e)
+        {
+            if (ListBox1.SelectedItem is Planet planet)
+                MessageBox.Show("You selected " + planet.Name + ".");
+            else
+                MessageBox.Show("Select a planet in the list first.");
         }
     }
 }

@@ -13,5 +13,30 @@ namespace OpenSilver.Samples.Showcase
             // Must run first; the XAML creates MediaElementForAudio and MediaElementForVideo.
             this.InitializeComponent();
         }
+
+        void Button_Click_Play_Audio(object sender, RoutedEventArgs e)
+        {
+            MediaElementForAudio.Play();
+        }
+
+        void Button_Click_Stop_Audio(object sender, RoutedEventArgs e)
+        {
+            MediaElementForAudio.Stop();
+        }
+
+        void Button_Click_Play_Video(object sender, RoutedEventArgs e)
+        {
+            MediaElementForVideo.Play();
+        }
+
+        void Button_Click_Pause_Video(object sender, RoutedEventArgs e)
+        {
+            MediaElementForVideo.Pause();
+        }
+
+        void Button_Click_Source(object sender, RoutedEventArgs e)
+        {
+            ViewSourceHelper.ShowSource(this);
+        }
     }
 }

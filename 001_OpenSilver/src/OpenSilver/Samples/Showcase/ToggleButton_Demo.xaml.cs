@@ -1,0 +1,18 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace OpenSilver.Samples.Showcase
+{
+    public partial class ToggleButton_Demo : UserControl
+    {
+        public ToggleButton_Demo()
+        {
+            this.InitializeComponent();
+        }
+
+        void ButtonViewSource_Click(object sender, RoutedEventArgs e)
+        {
+            ViewSourceHelper.ShowSource(this);
+        }
+    }
+}
