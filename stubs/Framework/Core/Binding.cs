@@ -208,8 +208,8 @@ namespace System.Windows.Data
                     result = string.Format(ParentBinding.StringFormat.Contains("{0") ? ParentBinding.StringFormat : "{0:" + ParentBinding.StringFormat + "}", result);
                 result = ToTarget(result);
             }
-            value = result;
-            if (notify && !Equals(old, value)) target.OnExpressionChanged(targetProperty);
+            if (notify && !Equals(old, result)) target.OnExpressionChanged(targetProperty, () => value = result);
+            else value = result;
         }
 
         object ToTarget(object v)

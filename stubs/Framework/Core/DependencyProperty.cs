@@ -221,6 +221,8 @@ namespace System.Windows
 
         /// <summary>Called by an expression when its value changed.</summary>
         internal void OnExpressionChanged(DependencyProperty dp) => Change(dp, e => { });
+        /// <summary>Called by an expression that takes its new value in <paramref name="update"/>, so that the change is seen (old value, callbacks).</summary>
+        internal void OnExpressionChanged(DependencyProperty dp, Action update) => Change(dp, e => update());
 
         void Change(DependencyProperty dp, Action<Entry> mutate)
         {

@@ -109,6 +109,7 @@ namespace System.Windows
         readonly DependencyProperty sourceProperty;
         DependencyObject target;
         DependencyProperty targetProperty;
+        object current;
 
         internal TemplateBindingExpression(DependencyObject source, DependencyProperty sourceProperty)
         {
@@ -119,7 +120,7 @@ namespace System.Windows
         {
             get
             {
-                var v = source.GetValue(sourceProperty);
+                var v = target != null ? current : source.GetValue(sourceProperty);
                 if (v != null && targetProperty != null && !targetProperty.PropertyType.IsInstanceOfType(v) && targetProperty.PropertyType != typeof(object))
                 {
                     try { return DotNetForHtml5.Core.TypeFromStringConverters.ChangeType(v, targetProperty.PropertyType); }
@@ -132,6 +133,7 @@ namespace System.Windows
         internal override void Attach(DependencyObject t, DependencyProperty p)
         {
             target = t; targetProperty = p;
+            current = source.GetValue(sourceProperty);
             source.InternalPropertyChanged += OnSourceChanged;
         }
 
@@ -139,7 +141,7 @@ namespace System.Windows
 
         void OnSourceChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            if (e.Property == sourceProperty) target.OnExpressionChanged(targetProperty);
+            if (e.Property == sourceProperty) target.OnExpressionChanged(targetProperty, () => current = source.GetValue(sourceProperty));
         }
     }
 

@@ -1,0 +1,189 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+using System.Windows.Media;
+using CSHTML5.Native.Html.Controls;
+using OpenSilver.Samples.Showcase;
+using Xunit;
+
+namespace Showcase.Tests
+{
+    public class Controls2Tests
+    {
+        static void Click(DependencyObject root, string text)
+            => TestApp.Tree(root).OfType<ButtonBase>().First(b => b.Content as string == text).PerformClick();
+
+        static string[] Texts(DependencyObject root) => TestApp.Tree(root).OfType<TextBlock>().Select(t => t.Text).ToArray();
+
+        [Fact]
+        public void ViewSourceShowsTheCardsXamlPath()
+        {
+            Click(TestApp.Open<Slider_Demo>(), "VIEW SOURCE...");
+            Assert.EndsWith(@"OpenSilver\Samples\Showcase\Slider_Demo.xaml", TestApp.Messages.Single());
+        }
+
+        [Fact]
+        public void SliderValuesStayInRangeAndShowInTheirTextBlocks()
+        {
+            var card = TestApp.Open<Slider_Demo>();
+            Assert.Equal(10, TestApp.Find<Slider>(card, "MyVerticalSlider").Value);
+            TestApp.Find<Slider>(card, "MyHorizontalSlider").Value = 500;
+            Assert.Equal(new[] { "10", "110" }, Texts(card).Where(t => t.StartsWith("1")).ToArray());
+        }
+
+        [Fact]
+        public void ListBoxSampleButtonReportsTheSelectedPlanet()
+        {
+            var card = TestApp.Open<ListBox_Demo>();
+            Click(card, "VIEW SOURCE...");
+            TestApp.Find<ListBox>(card, "ListBox1").SelectedIndex = 2;
+            Click(card, "VIEW SOURCE...");
+            Assert.Equal(new[] { "Select a planet in the list first.", "You selected Earth." }, TestApp.Messages);
+        }
+
+        [Fact]
+        public void TabControlShowsTheSelectedTabsContent()
+        {
+            var card = TestApp.Open<TabControl_Demo>();
+            Assert.Contains("Content of Tab 1", Texts(card));
+            TestApp.Find<TabControl>(card, "MyTabControl").SelectedIndex = 2;
+            Assert.Contains("Content of Tab 3", Texts(card));
+            Assert.DoesNotContain("Content of Tab 1", Texts(card));
+        }
+
+        [Fact]
+        public void ToggleButtonsToggle()
+        {
+            var card = TestApp.Open<ToggleButton_Demo>();
+            Click(card, "Two");
+            Assert.Equal(new bool?[] { false, true, false, false }, TestApp.Tree(card).OfType<ToggleButton>().Select(t => t.IsChecked).ToArray());
+        }
+
+        [Fact]
+        public void PasswordBoxOkShowsThePassword()
+        {
+            var card = TestApp.Open<PasswordBox_Demo>();
+            TestApp.Find<PasswordBox>(card, "PasswordBox").Password = "secret";
+            Click(card, "OK");
+            Assert.Equal("The password is: secret", TestApp.Messages.Single());
+        }
+
+        [Fact]
+        public void ImageAndPlanetPicturesAreShippedPlaceholders()
+        {
+            var image = TestApp.Tree(TestApp.Open<Image_Demo>()).OfType<Image>().Single();
+            Assert.Equal("ms-appx:/Other/Logo.png", image.Source.ToString());
+            var project = Path.Combine(AppContext.BaseDirectory, "../../../../../001_OpenSilver/src/");
+            Assert.All(Planet.GetListOfPlanets(), p => Assert.True(File.Exists(project + p.ImagePath.Substring("ms-appx:/".Length))));
+        }
+
+        [Fact]
+        public void MediaButtonsPlayStopAndPause()
+        {
+            var card = TestApp.Open<MediaElement_Demo>();
+            var audio = TestApp.Find<MediaElement>(card, "MediaElementForAudio");
+            var video = TestApp.Find<MediaElement>(card, "MediaElementForVideo");
+            Click(card, "Play Audio");
+            Click(card, "Play Video");
+            Assert.Equal((MediaElementState.Playing, MediaElementState.Playing), (audio.CurrentState, video.CurrentState));
+            Click(card, "Stop Audio");
+            Click(card, "Pause Video");
+            Assert.Equal((MediaElementState.Stopped, MediaElementState.Paused), (audio.CurrentState, video.CurrentState));
+            Click(card, "VIEW SOURCE...");
+            Assert.EndsWith("MediaElement_Demo.xaml", TestApp.Messages.Single());
+        }
+
+        [Fact]
+        public void AutoCompleteBoxSuggestsWhatStartsWithTheText()
+        {
+            var box = TestApp.Find<AutoCompleteBox>(TestApp.Open<AutoCompleteBox_Demo>(), "autoCompleteBox");
+            box.Text = "ma";
+            var dropDown = TestApp.Tree(box).OfType<ListBox>().Single();
+            Assert.Equal(new object[] { "Mars" }, dropDown.ItemsSource.Cast<object>());
+            dropDown.SelectedIndex = 0;
+            Assert.Equal(("Mars", false), (box.Text, box.IsDropDownOpen));
+            box.Text = "x";
+            Assert.Empty(dropDown.ItemsSource.Cast<object>());
+        }
+
+        [Fact]
+        public void PopupOpensAndClosesFromItsButtons()
+        {
+            var card = TestApp.Open<Popup_Demo>();
+            var popup = TestApp.Find<Popup>(card, "MyPopup");
+            Click(card, "Open popup");
+            Assert.Contains(popup.Child, OpenSilver.Internal.HostRoots.Overlays);
+            Click(popup.Child, "Close");
+            Assert.False(popup.IsOpen);
+            Assert.DoesNotContain(popup.Child, OpenSilver.Internal.HostRoots.Overlays);
+        }
+
+        [Fact]
+        public void DataGridShowsAPlanetPerRowThroughItsColumns()
+        {
+            var texts = Texts(TestApp.Open<DataGrid_Demo>());
+            Assert.Equal(new[] { "NAME", "Radius", "Mercury", "2439.7", "Venus" }, texts.SkipWhile(t => t != "NAME").Take(5));
+        }
+
+        [Fact]
+        public void HtmlPresenterKeepsItsHtml()
+        {
+            var html = TestApp.Tree(TestApp.Open<HtmlPresenter_Demo>()).OfType<HtmlPresenter>().Single().Html;
+            Assert.StartsWith("<style type='text/css'>", html);
+            Assert.Contains("<h2>HTML Table</h2>", html);
+        }
+
+        [Fact]
+        public void ScrollBarValueReachesItsHandler()
+        {
+            var card = TestApp.Open<ScrollBar_Demo>();
+            TestApp.Find<ScrollBar>(card, "Scrollbar").Value = 0.5;
+            Assert.Equal("0.5", TestApp.Find<TextBlock>(card, "TextDisplay").Text);
+        }
+
+        [Fact]
+        public void ThumbFrameAndViewboxCardsShow()
+        {
+            Assert.Contains("(Demo under construction)", Texts(TestApp.Open<Thumb_Demo>()));
+            Assert.Contains("(Demo under construction)", Texts(TestApp.Open<Frame_Demo>()));
+            var card = TestApp.Open<Viewbox_Demo>();
+            Assert.Equal(new[] { "Left side", "Right side" }, TestApp.Tree(card).OfType<Viewbox>().Select(v => ((TextBlock)v.Child).Text));
+            Click(card, "VIEW SOURCE...");
+            Assert.EndsWith("Viewbox_Demo.xaml", TestApp.Messages.Single());
+        }
+
+        [Fact]
+        public void CompiledShapesCardHooksItsViewSourceButton()
+        {
+            var card = TestApp.Open<Shapes_Demo>();
+            Assert.NotEmpty(TestApp.Tree(card).OfType<System.Windows.Shapes.Shape>());
+            Click(card, "VIEW SOURCE...");
+            Assert.Equal(@"OpenSilver.Samples.Showcase\Samples\XAML_Controls\Shapes\Shapes_Demo.xaml", TestApp.Messages.Single());
+        }
+
+        [Fact]
+        public void UriMapperMapsTheShortUriToThePage()
+        {
+            var card = TestApp.Open<UriMapper_Demo>();
+            Click(card, "Navigate to /Image");
+            var frame = TestApp.Find<Frame>(card, "MyFrame");
+            Assert.IsType<Image_Demo>(frame.Content);
+            Assert.Contains(frame.Content, TestApp.Tree(frame));
+        }
+
+        [Fact]
+        public void DateAndTimePickerOkReportsTheChosenEvent()
+        {
+            var card = TestApp.Open<DateAndTimePicker_Demo>();
+            Click(card, "Ok");
+            TestApp.Find<DatePicker>(card, "DatePicker").Text = "2024-05-01";
+            TestApp.Find<TimePicker>(card, "TimePicker").Text = "10:30";
+            Click(card, "Ok");
+            Assert.Equal("Please choose a date and a time.", TestApp.Messages[0]);
+            Assert.Equal("The event is on " + new DateTime(2024, 5, 1).ToString("D") + " at " + DateTime.Today.AddHours(10.5).ToString("t") + ".", TestApp.Messages[1]);
+        }
+    }
+}
