@@ -16,7 +16,7 @@ namespace Host
 {
     public static class Program
     {
-        const string Help = "commands: open <Class> [<dictionary component path> [<style key>]] | click <name or text> | type <name> <text> | select <name> <index> | check <name> | raise <name> <event> [arg] | resize <w> <h> | wait <ms> | tree | quit";
+        const string Help = "commands: open <Class> [<dictionary component path> [<style key>]] | click <name or text> | rightclick <name or text> | type <name> <text> | select <name> <index> | check <name> | raise <name> <event> [arg] | resize <w> <h> | wait <ms> | tree | quit";
 
         public static int Main(string[] args)
         {
@@ -73,6 +73,7 @@ namespace Host
                 case "wait": Dispatcher.Current.Run(TimeSpan.FromMilliseconds(double.Parse(rest, CultureInfo.InvariantCulture))); break;
                 case "click": Click(Find(rest)); break;
                 case "check": Click(Find(rest)); Report(Find(rest)); break;
+                case "rightclick": ((UIElement)Find(rest)).RaiseEvent("MouseRightButtonDown", new MouseButtonEventArgs()); break;
                 case "type":
                     {
                         var (name, text) = Split(rest);

@@ -185,5 +185,62 @@ namespace Showcase.Tests
             Assert.Equal("Please choose a date and a time.", TestApp.Messages[0]);
             Assert.Equal("The event is on " + new DateTime(2024, 5, 1).ToString("D") + " at " + DateTime.Today.AddHours(10.5).ToString("t") + ".", TestApp.Messages[1]);
         }
+        [Fact]
+        public void LoginChildWindowReportsItsOutcome()
+        {
+            var card = TestApp.Open<ChildWindow_Demo>();
+            var result = TestApp.Find<TextBlock>(card, "TextBlockForTestingChildWindow");
+            Click(card, "Show Login Child Window");
+            var login = (PreviewOnWinRT.LoginWindow)OpenSilver.Internal.HostRoots.Overlays.Last();
+            login.nameBox.Text = "Alice";
+            Click(login, "OK");
+            Assert.Equal(("Logged in as: Alice", true), (result.Text, login.DialogResult));
+            Click(card, "Show Login Child Window");
+            login = (PreviewOnWinRT.LoginWindow)OpenSilver.Internal.HostRoots.Overlays.Last();
+            Click(login, "Cancel");
+            Assert.Equal("Login canceled.", result.Text);
+            Assert.DoesNotContain(login, OpenSilver.Internal.HostRoots.Overlays);
+            Click(card, "VIEW SOURCE...");
+            Assert.EndsWith(@"ChildWindow\ChildWindow_Demo.xaml", TestApp.Messages.Single());
+        }
+
+        [Fact]
+        public void ModalAndNonModalChildWindowsShowAndClose()
+        {
+            var card = TestApp.Open<NonModalChildWindow_Demo>();
+            Click(card, "Show modal Child Window");
+            Click(card, "Show nonmodal Child Window");
+            var windows = OpenSilver.Internal.HostRoots.Overlays.OfType<ChildWindow>().TakeLast(2).ToList();
+            Assert.Equal(new object[] { "Modal ChildWindow", "Non-modal ChildWindow" }, windows.Select(w => w.Title));
+            foreach (var w in windows) Click(w, "X");
+            Assert.Empty(OpenSilver.Internal.HostRoots.Overlays.Intersect(windows));
+        }
+
+        [Fact]
+        public void CompiledExpanderCardExpandsOnClick()
+        {
+            var card = TestApp.Open<Expander_Demo>();
+            var expander = TestApp.Tree(card).OfType<Expander>().Single();
+            Assert.DoesNotContain(TestApp.Tree(expander).OfType<ContentPresenter>(), p => p.Content == expander.Content && p.Visibility == Visibility.Visible);
+            TestApp.Tree(expander).OfType<ToggleButton>().Single().PerformClick();
+            Assert.True(expander.IsExpanded);
+            Assert.Contains(TestApp.Tree(expander).OfType<ContentPresenter>(), p => p.Content == expander.Content && p.Visibility == Visibility.Visible);
+            Click(card, "VIEW SOURCE...");
+            Assert.EndsWith(@"Expander\Expander_Demo.xaml", TestApp.Messages.Single());
+        }
+
+        [Fact]
+        public void ContextMenusOpenOnRightClickAndReportTheItem()
+        {
+            var card = TestApp.Open<ContextMenu_Demo>();
+            var menu = TestApp.Tree(card).OfType<Border>().Single(b => b.ContextMenu != null).ContextMenu;
+            TestApp.Tree(card).OfType<TextBlock>().Single(t => t.Text.StartsWith("Right-click")).RaiseEvent("MouseRightButtonDown", new System.Windows.Input.MouseButtonEventArgs());
+            Assert.True(menu.IsOpen);
+            Click(menu, "Menu Item 2");
+            Assert.Equal("You clicked on: Menu Item 2", TestApp.Messages.Single());
+            Assert.False(menu.IsOpen);
+            var icons = TestApp.Tree(TestApp.Open<ContextMenu_MenuItem_Demo>()).OfType<Border>().Single(b => b.ContextMenu != null).ContextMenu.Items.OfType<MenuItem>();
+            Assert.All(icons, i => Assert.Equal("ms-appx:/Other/Logo.png", ((Image)i.Icon).Source.ToString()));
+        }
     }
 }

@@ -1,0 +1,12 @@
+using System.Windows.Controls;
+
+namespace OpenSilver.Samples.Showcase
+{
+    public partial class ContextMenu_MenuItem_Demo : UserControl
+    {
+        public ContextMenu_MenuItem_Demo()
+        {
+            this.InitializeComponent();
+        }
+    }
+}
