@@ -185,6 +185,7 @@ namespace Showcase.Tests
             Assert.Equal("Please choose a date and a time.", TestApp.Messages[0]);
             Assert.Equal("The event is on " + new DateTime(2024, 5, 1).ToString("D") + " at " + DateTime.Today.AddHours(10.5).ToString("t") + ".", TestApp.Messages[1]);
         }
+
         [Fact]
         public void LoginChildWindowReportsItsOutcome()
         {
