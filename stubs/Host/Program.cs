@@ -21,10 +21,12 @@ namespace Host
         public static int Main(string[] args)
         {
             MessageBox.Shown += text => Console.WriteLine("[MessageBox] " + text);
+            System.Diagnostics.Trace.Listeners.Add(new System.Diagnostics.TextWriterTraceListener(Console.Out));
             System.Windows.Browser.HtmlPage.Navigated += (uri, target) => Console.WriteLine("[Navigate] " + uri + " (" + target + ")");
             try
             {
                 new OpenSilver.Samples.Showcase.App();
+                Application.Current.Host.Content.FullScreenChanged += (s, e) => Console.WriteLine("[FullScreen] " + Application.Current.Host.Content.IsFullScreen);
                 Pump();
             }
             catch (Exception ex)
@@ -110,6 +112,9 @@ namespace Host
 
         static (string, string) Split(string s)
         {
+            // A name or text with spaces is given in quotes: raise "Some button" MouseEnter
+            int close = s.StartsWith("\"") ? s.IndexOf('"', 1) : -1;
+            if (close > 0) return (s.Substring(1, close - 1), s.Substring(close + 1).Trim());
             var p = s.Split(' ', 2);
             return (p[0], p.Length > 1 ? p[1] : "");
         }
@@ -154,7 +159,7 @@ namespace Host
 
         static IEnumerable<DependencyObject> All() => Roots().SelectMany(r => Walk(r)).Distinct();
 
-        /// <summary>An element by x:Name, else a button, menu item or text showing that text.</summary>
+        /// <summary>An element by x:Name, else a button, menu item or text showing that text, else the first of that type.</summary>
         static DependencyObject Find(string key)
         {
             var all = All().ToList();
@@ -165,6 +170,9 @@ namespace Host
             var byText = all.OfType<FrameworkElement>().FirstOrDefault(e => Text(e)?.Trim().Equals(key, StringComparison.OrdinalIgnoreCase) == true && (e is ButtonBase || e.GetType().GetMethod("PerformClick", Type.EmptyTypes) != null))
                 ?? all.OfType<FrameworkElement>().FirstOrDefault(e => Text(e)?.Trim().Equals(key, StringComparison.OrdinalIgnoreCase) == true);
             if (byText != null) return byText;
+            // An element with no name nor text, by its type (e.g. "Rectangle").
+            var byType = all.OfType<FrameworkElement>().FirstOrDefault(e => e.GetType().Name == key);
+            if (byType != null) return byType;
             throw new ArgumentException("Nothing named or showing '" + key + "'");
         }
 

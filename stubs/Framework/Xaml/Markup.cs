@@ -109,18 +109,20 @@ namespace System.Windows
         readonly DependencyProperty sourceProperty;
         DependencyObject target;
         DependencyProperty targetProperty;
-        object current;
 
         internal TemplateBindingExpression(DependencyObject source, DependencyProperty sourceProperty)
         {
             this.source = source; this.sourceProperty = sourceProperty;
         }
 
-        internal override object Value
+        // The value last read from the source: a change is seen against it (a live read would already be the new value).
+        object cached = DependencyProperty.UnsetValue;
+        internal override object Value => cached;
+
+        object Read()
         {
-            get
             {
-                var v = target != null ? current : source.GetValue(sourceProperty);
+                var v = source.GetValue(sourceProperty);
                 if (v != null && targetProperty != null && !targetProperty.PropertyType.IsInstanceOfType(v) && targetProperty.PropertyType != typeof(object))
                 {
                     try { return DotNetForHtml5.Core.TypeFromStringConverters.ChangeType(v, targetProperty.PropertyType); }
@@ -133,7 +135,7 @@ namespace System.Windows
         internal override void Attach(DependencyObject t, DependencyProperty p)
         {
             target = t; targetProperty = p;
-            current = source.GetValue(sourceProperty);
+            cached = Read();
             source.InternalPropertyChanged += OnSourceChanged;
         }
 
@@ -141,7 +143,7 @@ namespace System.Windows
 
         void OnSourceChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            if (e.Property == sourceProperty) target.OnExpressionChanged(targetProperty, () => current = source.GetValue(sourceProperty));
+            if (e.Property == sourceProperty) target.OnExpressionChanged(targetProperty, () => cached = Read());
         }
     }
 

@@ -61,9 +61,26 @@ namespace OpenSilver.Internal.Xaml
                     if (typeCache.TryGetValue(fullName, out var t)) return t;
                     foreach (var a in AppDomain.CurrentDomain.GetAssemblies())
                         if ((t = a.GetType(fullName)) != null) break;
+                    if (t == null && LoadAppAssemblies()) return FindType(fullName);
                     if (t != null) typeCache[fullName] = t;
                     return t;
                 }
+            }
+
+            static bool appAssembliesLoaded;
+
+            /// <summary>Loads, once, the app's assemblies that no code has touched yet (a library used only from XAML).</summary>
+            static bool LoadAppAssemblies()
+            {
+                if (appAssembliesLoaded) return false;
+                appAssembliesLoaded = true;
+                var loaded = new HashSet<string>(AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetName().Name));
+                foreach (var file in System.IO.Directory.GetFiles(AppContext.BaseDirectory, "*.dll"))
+                {
+                    try { var name = AssemblyName.GetAssemblyName(file); if (!loaded.Contains(name.Name)) Assembly.Load(name); }
+                    catch (Exception) { }
+                }
+                return true;
             }
 
             static IEnumerable<string> Namespaces(string xmlns)
@@ -127,7 +144,9 @@ namespace OpenSilver.Internal.Xaml
                             continue;
                         }
                         if (a.Name.LocalName == "Name" && instance is DependencyObject) { Name(instance, a.Value); continue; }
-                        SetMember(instance, e, a.Name.LocalName, a.Value, templateOwner);
+                        // An attached property of another namespace ("local:Owner.Property") keeps its prefix.
+                        var member = a.Name.NamespaceName.Length > 0 ? e.GetPrefixOfNamespace(a.Name.Namespace) + ":" + a.Name.LocalName : a.Name.LocalName;
+                        SetMember(instance, e, member, a.Value, templateOwner);
                     }
                     BuildChildren(e, instance, templateOwner);
                 }
