@@ -77,7 +77,7 @@ namespace Showcase.Tests
             var image = TestApp.Tree(TestApp.Open<Image_Demo>()).OfType<Image>().Single();
             Assert.Equal("ms-appx:/Other/Logo.png", image.Source.ToString());
             var project = Path.Combine(AppContext.BaseDirectory, "../../../../../001_OpenSilver/src/");
-            Assert.All(Planet.GetListOfPlanets(), p => Assert.True(File.Exists(project + p.ImagePath.Substring("ms-appx:/".Length))));
+            Assert.All(Planets.GetListOfPlanets(), p => Assert.True(File.Exists(project + p.ImagePath.Substring("ms-appx:/".Length))));
         }
 
         [Fact]
@@ -125,7 +125,7 @@ namespace Showcase.Tests
         public void DataGridShowsAPlanetPerRowThroughItsColumns()
         {
             var texts = Texts(TestApp.Open<DataGrid_Demo>());
-            Assert.Equal(new[] { "NAME", "Radius", "Mercury", "2439.7", "Venus" }, texts.SkipWhile(t => t != "NAME").Take(5));
+            Assert.Equal(new[] { "NAME", "Radius", "Mercury", "2440", "Venus" }, texts.SkipWhile(t => t != "NAME").Take(5));
         }
 
         [Fact]

@@ -7,7 +7,7 @@ namespace OpenSilver.Samples.Showcase
         public DataGrid_Demo()
         {
             this.InitializeComponent();
-            DataGrid1.ItemsSource = Planet.GetListOfPlanets();
+            DataGrid1.ItemsSource = Planets.GetListOfPlanets();
         }
     }
 }

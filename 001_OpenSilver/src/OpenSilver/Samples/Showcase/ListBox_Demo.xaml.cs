@@ -13,7 +13,7 @@ namespace OpenSilver.Samples.Showcase
         {
             // Builds the XAML card; ListBox1 is null until this runs.
             this.InitializeComponent();
-            ListBox1.ItemsSource = Planet.GetListOfPlanets();
+            ListBox1.ItemsSource = Planets.GetListOfPlanets();
         }
 
         void Button_Click_Sample(object sender, RoutedEventArgs e)
