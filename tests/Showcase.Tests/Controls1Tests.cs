@@ -24,6 +24,13 @@ public class Controls1Tests
     static void Click(DependencyObject root, string text) { Showing(root, text).PerformClick(); TestApp.Pump(); }
 
     [Fact]
+    public void PageShowsItsFortyTwoCards()
+    {
+        var page = TestApp.Open<Xaml_Controls>();
+        Assert.Equal(42, All<UserControl>(page).Count(c => c.GetType().Name.EndsWith("_Demo")));
+    }
+
+    [Fact]
     public void ViewSourceShowsTheCardsXamlPath()
     {
         Click(TestApp.Open<Grid_Demo>(), "VIEW SOURCE...");

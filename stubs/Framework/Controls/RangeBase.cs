@@ -64,3 +64,8 @@ namespace OpenSilver.Internal
         public static void RaiseEvent(object target, string eventName, System.EventArgs args) => UIElement.InvokeHandlers(target, eventName, args);
     }
 }
+
+namespace System.Windows.Controls.Primitives
+{
+    public partial class Thumb : Control { }
+}
