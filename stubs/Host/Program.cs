@@ -82,7 +82,7 @@ namespace Host
                         var target = Find(name);
                         if (target is TextBox tb) tb.Text = text;
                         else if (target is PasswordBox pb) pb.Password = text;
-                        else SetByName(target, "Text", text);
+                        else SetByName(target, target.GetType().GetProperty("Text") != null ? "Text" : "Value", text);
                         break;
                     }
                 case "select":

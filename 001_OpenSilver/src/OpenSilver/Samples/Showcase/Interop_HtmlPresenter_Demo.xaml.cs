@@ -23,5 +23,15 @@ namespace OpenSilver.Samples.Showcase
         {
             this.InitializeComponent();
         }
+
+        void ButtonTest_Click(object sender, RoutedEventArgs e)
+        {
+            MessageBox.Show("The value is: " + NumericTextBox1.Value.ToString());
+        }
+
+        void ButtonViewSource_Click(object sender, RoutedEventArgs e)
+        {
+            ViewSourceHelper.ShowSource(this);
+        }
     }
 }
