@@ -54,7 +54,7 @@ namespace OpenSilver.Samples.Showcase
                 _show = show;
             }
 
-            public event EventHandler CanExecuteChanged;
+            public event EventHandler CanExecuteChanged { add { } remove { } }
 
             public bool CanExecute(object parameter) => true;
 
