@@ -28,7 +28,7 @@ namespace Host
                 new OpenSilver.Samples.Showcase.App();
                 Application.Current.Host.Content.FullScreenChanged += (s, e) => Console.WriteLine("[FullScreen] " + Application.Current.Host.Content.IsFullScreen);
                 Pump();
-                Console.WriteLine("[App] started; Application.Resources merges " + Application.Current.Resources.MergedDictionaries.Count + " dictionaries");
+                Console.WriteLine("[App] started; Application.Resources holds " + (1 + Application.Current.Resources.MergedDictionaries.Count) + " dictionaries (itself and the ones it merges)");
             }
             catch (Exception ex)
             {
