@@ -12,10 +12,10 @@ namespace OpenSilver.Samples.Showcase
 
             ItemsControl1.ItemsSource = new List<Planet>
             {
-                new Planet { Name = "Mercury", ImagePath = "Images/Planets/Mercury.png", RotationPeriod = "58.6 days", OrbitalPeriod = "88 days", Radius = 2440 },
-                new Planet { Name = "Venus", ImagePath = "Images/Planets/Venus.png", RotationPeriod = "243 days", OrbitalPeriod = "225 days", Radius = 6052 },
-                new Planet { Name = "Earth", ImagePath = "Images/Planets/Earth.png", RotationPeriod = "1 day", OrbitalPeriod = "365 days", Radius = 6371 },
-                new Planet { Name = "Mars", ImagePath = "Images/Planets/Mars.png", RotationPeriod = "1 day", OrbitalPeriod = "687 days", Radius = 3390 },
+                new Planet { Name = "Mercury", ImagePath = "ms-appx:/Other/Planets/Mercury.png", RotationPeriod = "58.6 days", OrbitalPeriod = "88 days", Radius = 2440 },
+                new Planet { Name = "Venus", ImagePath = "ms-appx:/Other/Planets/Venus.png", RotationPeriod = "243 days", OrbitalPeriod = "225 days", Radius = 6052 },
+                new Planet { Name = "Earth", ImagePath = "ms-appx:/Other/Planets/Earth.png", RotationPeriod = "1 day", OrbitalPeriod = "365 days", Radius = 6371 },
+                new Planet { Name = "Mars", ImagePath = "ms-appx:/Other/Planets/Mars.png", RotationPeriod = "1 day", OrbitalPeriod = "687 days", Radius = 3390 },
             };
         }
 

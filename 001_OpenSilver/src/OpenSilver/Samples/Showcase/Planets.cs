@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace OpenSilver.Samples.Showcase
 {
     /// <summary>
-    /// The planets that the ListBox and DataGrid cards list: name, picture and radius (km).
+    /// The planets that the ComboBox, ListBox and DataGrid cards list: name, picture and radius (km).
     /// </summary>
     public static class Planets
     {
