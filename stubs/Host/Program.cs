@@ -201,7 +201,8 @@ namespace Host
 
         static void Report(DependencyObject target)
         {
-            if (target is ToggleButton t) Console.WriteLine("IsChecked = " + (t.IsChecked?.ToString() ?? "null"));
+            for (var d = target; d != null; d = VisualTreeHelper.GetParent(d))
+                if (d is ToggleButton t) { Console.WriteLine("IsChecked = " + (t.IsChecked?.ToString() ?? "null")); return; }
         }
 
         static void SetByName(DependencyObject target, string property, object value)
