@@ -42,7 +42,7 @@ namespace Showcase.Tests
             Assert.True(TestApp.WaitFor(() => !TestApp.Tree(other).OfType<TextBlock>().Any(t => t.Text == "Buy milk")));
             ButtonShowing(other, "Refresh the list").PerformClick();
             TestApp.Pump(200);
-            Assert.False(TestApp.Tree(other).OfType<TextBlock>().Any(t => t.Text == "Buy milk"));
+            Assert.DoesNotContain(TestApp.Tree(other).OfType<TextBlock>(), t => t.Text == "Buy milk");
         }
 
         [Fact]
