@@ -12,6 +12,8 @@
     using System.Runtime.Versioning;
     using System.Security;
     using System.ServiceModel;
+    using System.ServiceModel.Channels;
+    using System.ServiceModel.Description;
     using System.Windows;
     using System.Windows.Controls;
     using System.Windows.Ink;
