@@ -263,6 +263,8 @@ namespace Host
             if (d is ToggleButton tb) line += " IsChecked=" + (tb.IsChecked?.ToString() ?? "null");
             if (d is Selector s) line += " SelectedIndex=" + s.SelectedIndex;
             if (d is RangeBase r) line += " Value=" + r.Value.ToString(CultureInfo.InvariantCulture);
+            if (VisualTreeHelper.GetParent(d) is Canvas && d is UIElement placed)
+                line += " at " + Canvas.GetLeft(placed).ToString(CultureInfo.InvariantCulture) + "," + Canvas.GetTop(placed).ToString(CultureInfo.InvariantCulture);
             Console.WriteLine(line);
             int n = VisualTreeHelper.GetChildrenCount(d);
             for (int i = 0; i < n; i++) Print(VisualTreeHelper.GetChild(d, i), depth + 1);
