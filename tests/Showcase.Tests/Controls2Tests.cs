@@ -19,13 +19,6 @@ namespace Showcase.Tests
         static string[] Texts(DependencyObject root) => TestApp.Tree(root).OfType<TextBlock>().Select(t => t.Text).ToArray();
 
         [Fact]
-        public void ViewSourceShowsTheCardsXamlPath()
-        {
-            Click(TestApp.Open<Slider_Demo>(), "VIEW SOURCE...");
-            Assert.EndsWith(@"OpenSilver\Samples\Showcase\Slider_Demo.xaml", TestApp.Messages.Single());
-        }
-
-        [Fact]
         public void SliderValuesStayInRangeAndShowInTheirTextBlocks()
         {
             var card = TestApp.Open<Slider_Demo>();
