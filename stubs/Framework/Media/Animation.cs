@@ -105,7 +105,7 @@ namespace System.Windows.Media.Animation
             var path = GetTargetProperty(t) ?? GetTargetProperty(this);
             if (target == null || path == null) return;
             if (!Resolve(target, path.Path, out var owner, out var dp)) return;
-            owner.SetAnimatedValue(dp, DotNetForHtml5.Core.TypeFromStringConverters.ChangeType(t.FinalValue(owner.GetValue(dp)), dp.PropertyType));
+            owner.SetAnimatedValue(dp, t.FinalValue(owner.GetValue(dp)));
             applied.Add((owner, dp));
         }
 
