@@ -87,9 +87,8 @@ namespace System.Windows.Controls
                 if (!themes.TryGetValue(type.Assembly, out theme))
                 {
                     var path = "/" + type.Assembly.GetName().Name + ";component/Themes/Generic.xaml";
-                    var factory = type.Assembly.GetType(XamlComponents.FactoryName(path)) ?? type.Assembly.GetType(XamlComponents.FactoryName(path) + "." + XamlComponents.FactoryName(path));
                     themes[type.Assembly] = null;
-                    theme = factory == null ? null : (ResourceDictionary)((IXamlComponentFactory)Activator.CreateInstance(factory, true)).CreateComponent();
+                    theme = XamlComponents.FindFactory(path) == null ? null : (ResourceDictionary)XamlComponents.Create(path);
                     themes[type.Assembly] = theme;
                 }
             }
