@@ -9,6 +9,7 @@ using System.Linq;
 using System.Text;
 using System.Xml.Linq;
 using Microsoft.CodeAnalysis;
+using OpenSilver.Internal.Xaml;
 
 namespace XamlBuild
 {
@@ -51,23 +52,12 @@ namespace XamlBuild
         static string HintName(string path, string dir)
             => new string(Relative(path, dir).Select(c => char.IsLetterOrDigit(c) ? c : '_').ToArray()) + ".g.cs";
 
-        /// <summary>The factory's class name: each '.', ';' and '/' of the component path becomes a separator, each '_' word is capitalised.</summary>
-        public static string FactoryName(string componentPath)
-        {
-            var parts = componentPath.TrimStart('/').Split(new[] { '.', ';', '/', '\\' }, StringSplitOptions.RemoveEmptyEntries);
-            var sb = new StringBuilder();
-            foreach (var p in parts)
-                sb.Append("\u01C0\u01C0").Append(new string(string.Join("_", p.Split('_').Select(w => w.Length == 0 ? w : char.ToUpperInvariant(w[0]) + w.Substring(1).ToLowerInvariant()))
-                    .Select(c => char.IsLetterOrDigit(c) ? c : '_').ToArray()));
-            return sb.Append("\u01C0\u01C0Factory").ToString();
-        }
-
         static string Generate(string path, string text, string dir, Compilation compilation)
         {
             var relative = Relative(path, dir);
             var assembly = compilation.AssemblyName;
             var componentPath = "/" + assembly + ";component/" + relative;
-            var factory = FactoryName(componentPath);
+            var factory = XamlNames.FactoryName(componentPath);
             var doc = XDocument.Parse(text);
             var root = doc.Root;
             var xClass = (string)root.Attribute(XName.Get("Class", XamlNs));
@@ -178,24 +168,12 @@ namespace XamlBuild
             foreach (var c in e.Elements()) CollectNames(c, compilation, fields, false);
         }
 
-        static readonly string[] PresentationNamespaces =
-        {
-            "System.Windows.Controls", "System.Windows", "System.Windows.Shapes", "System.Windows.Media", "System.Windows.Media.Animation",
-            "System.Windows.Media.Effects", "System.Windows.Media.Imaging", "System.Windows.Documents", "System.Windows.Controls.Primitives",
-            "System.Windows.Data", "System.Windows.Navigation", "System.Windows.Input",
-        };
-
         /// <summary>The element's CLR type, from its XML namespace; the first candidate when no type is found.</summary>
         static string TypeOf(XElement e, Compilation compilation)
         {
             var xmlns = e.Name.NamespaceName;
             var local = e.Name.LocalName;
-            IEnumerable<string> namespaces;
-            if (xmlns.StartsWith("clr-namespace:") || xmlns.StartsWith("using:"))
-                namespaces = new[] { xmlns.Substring(xmlns.IndexOf(':') + 1).Split(';')[0].Trim() };
-            else if (xmlns == "http://schemas.microsoft.com/expression/2010/interactivity") namespaces = new[] { "System.Windows.Interactivity" };
-            else if (xmlns == "http://schemas.microsoft.com/expression/2010/interactions") namespaces = new[] { "Microsoft.Expression.Interactivity.Core", "Microsoft.Expression.Interactivity.Layout", "Microsoft.Expression.Interactivity.Media" };
-            else namespaces = PresentationNamespaces;
+            var namespaces = XamlNames.ClrNamespaces(xmlns);
             foreach (var ns in namespaces)
                 if (compilation.GetTypeByMetadataName(ns + "." + local) != null) return "global::" + ns + "." + local;
             return "global::" + namespaces.First() + "." + local;

@@ -106,16 +106,7 @@ namespace OpenSilver.Internal.Xaml
     /// <summary>Component paths ("/Assembly;component/Folder/File.xaml") and the factory classes named after them.</summary>
     public static class XamlComponents
     {
-        public const string Separator = "\u01C0\u01C0";
-
-        public static string FactoryName(string componentPath)
-        {
-            var parts = componentPath.TrimStart('/').Split(new[] { '.', ';', '/', '\\' }, StringSplitOptions.RemoveEmptyEntries);
-            return string.Concat(parts.Select(p => Separator + string.Join("_", p.Split('_').Select(Word)))) + Separator + "Factory";
-        }
-
-        static string Word(string w) => new string((w.Length == 0 ? w : char.ToUpperInvariant(w[0]) + w.Substring(1).ToLowerInvariant())
-            .Select(c => char.IsLetterOrDigit(c) ? c : '_').ToArray());
+        public static string FactoryName(string componentPath) => XamlNames.FactoryName(componentPath);
 
         /// <summary>Makes a Source absolute: "/A;component/x.xaml" stays, "x.xaml" is read against the base component's folder.</summary>
         public static string Resolve(string source, string baseComponentPath)

@@ -45,13 +45,6 @@ namespace OpenSilver.Internal.Xaml
 
             public Reader(XamlContext context, object root) { this.context = context; this.root = root; }
 
-            static readonly string[] Presentation =
-            {
-                "System.Windows.Controls", "System.Windows", "System.Windows.Shapes", "System.Windows.Media", "System.Windows.Media.Animation",
-                "System.Windows.Media.Effects", "System.Windows.Media.Imaging", "System.Windows.Documents", "System.Windows.Controls.Primitives",
-                "System.Windows.Data", "System.Windows.Navigation", "System.Windows.Input", "CSHTML5.Native.Html.Controls", "System.Windows.Markup",
-            };
-
             static readonly Dictionary<string, Type> typeCache = new Dictionary<string, Type>();
 
             static Type FindType(string fullName)
@@ -83,19 +76,9 @@ namespace OpenSilver.Internal.Xaml
                 return true;
             }
 
-            static IEnumerable<string> Namespaces(string xmlns)
-            {
-                if (xmlns.StartsWith("clr-namespace:") || xmlns.StartsWith("using:"))
-                    return new[] { xmlns.Substring(xmlns.IndexOf(':') + 1).Split(';')[0].Trim() };
-                if (xmlns == "http://schemas.microsoft.com/expression/2010/interactivity") return new[] { "System.Windows.Interactivity" };
-                if (xmlns == "http://schemas.microsoft.com/expression/2010/interactions")
-                    return new[] { "Microsoft.Expression.Interactivity.Core", "Microsoft.Expression.Interactivity.Layout", "Microsoft.Expression.Interactivity.Media", "System.Windows.Interactivity" };
-                return Presentation;
-            }
-
             internal static Type ResolveType(XName name)
             {
-                foreach (var ns in Namespaces(name.NamespaceName))
+                foreach (var ns in XamlNames.ClrNamespaces(name.NamespaceName))
                 {
                     var t = FindType(ns + "." + name.LocalName) ?? FindType(ns + "." + name.LocalName + "Extension");
                     if (t != null) return t;
