@@ -125,7 +125,7 @@ namespace Host
         {
             var words = line.Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
             var className = words[0];
-            foreach (var file in System.IO.Directory.GetFiles(AppContext.BaseDirectory, "OpenSilver*.dll")) Assembly.LoadFrom(file);
+            OpenSilver.Internal.Xaml.XamlComponents.LoadAppAssemblies();
             var type = AppDomain.CurrentDomain.GetAssemblies()
                 .SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); } })
                 .FirstOrDefault(t => (t.Name == className || t.FullName == className) && typeof(UIElement).IsAssignableFrom(t) && !t.IsAbstract)

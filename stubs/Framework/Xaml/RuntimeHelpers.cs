@@ -145,15 +145,27 @@ namespace OpenSilver.Internal.Xaml
                     found = asm.GetType(name) ?? asm.GetType(name + "." + name);
                     if (found != null) break;
                 }
-                if (found == null && componentPath.Contains(";component/"))
-                {
-                    // A referenced library that no code has touched yet is loaded by the name its path gives.
-                    try { var asm = Assembly.Load(componentPath.TrimStart('/').Split(';')[0]); found = asm.GetType(name) ?? asm.GetType(name + "." + name); }
-                    catch (System.IO.IOException) { }
-                }
+                if (found == null && LoadAppAssemblies()) return FindFactory(componentPath);
                 if (found != null) cache[name] = found;
                 return found;
             }
+        }
+
+        static bool appAssembliesLoaded;
+
+        /// <summary>Loads, once, the app's assemblies that no code has touched yet (a library used only from XAML
+        /// or by its component path); true the first time.</summary>
+        public static bool LoadAppAssemblies()
+        {
+            if (appAssembliesLoaded) return false;
+            appAssembliesLoaded = true;
+            var loaded = new HashSet<string>(AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetName().Name));
+            foreach (var file in System.IO.Directory.GetFiles(AppContext.BaseDirectory, "*.dll"))
+            {
+                try { var name = AssemblyName.GetAssemblyName(file); if (!loaded.Contains(name.Name)) Assembly.Load(name); }
+                catch (Exception) { }
+            }
+            return true;
         }
 
         /// <summary>Creates the component of a path through its factory.</summary>

@@ -54,26 +54,10 @@ namespace OpenSilver.Internal.Xaml
                     if (typeCache.TryGetValue(fullName, out var t)) return t;
                     foreach (var a in AppDomain.CurrentDomain.GetAssemblies())
                         if ((t = a.GetType(fullName)) != null) break;
-                    if (t == null && LoadAppAssemblies()) return FindType(fullName);
+                    if (t == null && XamlComponents.LoadAppAssemblies()) return FindType(fullName);
                     if (t != null) typeCache[fullName] = t;
                     return t;
                 }
-            }
-
-            static bool appAssembliesLoaded;
-
-            /// <summary>Loads, once, the app's assemblies that no code has touched yet (a library used only from XAML).</summary>
-            static bool LoadAppAssemblies()
-            {
-                if (appAssembliesLoaded) return false;
-                appAssembliesLoaded = true;
-                var loaded = new HashSet<string>(AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetName().Name));
-                foreach (var file in System.IO.Directory.GetFiles(AppContext.BaseDirectory, "*.dll"))
-                {
-                    try { var name = AssemblyName.GetAssemblyName(file); if (!loaded.Contains(name.Name)) Assembly.Load(name); }
-                    catch (Exception) { }
-                }
-                return true;
             }
 
             internal static Type ResolveType(XName name)
