@@ -8,36 +8,19 @@ using System.Threading.Tasks;
 
 namespace Servers
 {
-    public sealed class EchoWebSocketServer : IDisposable
+    public sealed class EchoWebSocketServer : LoopbackServer
     {
-        readonly HttpListener listener = new HttpListener();
+        public EchoWebSocketServer(int port) : base(port) { }
 
-        public EchoWebSocketServer(int port)
+        protected override void Serve(HttpListenerContext context)
         {
-            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-        }
-
-        public void Start()
-        {
-            listener.Start();
-            Task.Run(Loop);
-        }
-
-        async Task Loop()
-        {
-            while (listener.IsListening)
+            if (!context.Request.IsWebSocketRequest)
             {
-                HttpListenerContext context;
-                try { context = await listener.GetContextAsync(); }
-                catch (Exception) { return; }
-                if (!context.Request.IsWebSocketRequest)
-                {
-                    context.Response.StatusCode = 400;
-                    context.Response.Close();
-                    continue;
-                }
-                _ = Task.Run(() => Echo(context));
+                context.Response.StatusCode = 400;
+                context.Response.Close();
+                return;
             }
+            _ = Task.Run(() => Echo(context));
         }
 
         static async Task Echo(HttpListenerContext context)
@@ -55,7 +38,5 @@ namespace Servers
                 await socket.SendAsync(new ArraySegment<byte>(buffer, 0, received.Count), received.MessageType, received.EndOfMessage, CancellationToken.None);
             }
         }
-
-        public void Dispose() => listener.Close();
     }
 }

@@ -6,39 +6,22 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
-using System.Threading.Tasks;
 using System.Xml.Linq;
 
 namespace Servers
 {
-    public sealed class ToDoSoapServer : IDisposable
+    public sealed class ToDoSoapServer : LoopbackServer
     {
         static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         static readonly XNamespace Service = "http://tempuri.org/";
-        readonly HttpListener listener = new HttpListener();
         readonly List<(string Description, int Priority, int Done)> toDos = new List<(string, int, int)>();
 
-        public ToDoSoapServer(int port)
-        {
-            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-        }
+        public ToDoSoapServer(int port) : base(port) { }
 
-        public void Start()
+        protected override void Serve(HttpListenerContext context)
         {
-            listener.Start();
-            Task.Run(Loop);
-        }
-
-        async Task Loop()
-        {
-            while (listener.IsListening)
-            {
-                HttpListenerContext context;
-                try { context = await listener.GetContextAsync(); }
-                catch (Exception) { return; }
-                try { Handle(context); }
-                catch (Exception ex) { Reply(context, 500, new XElement(Soap + "Fault", new XElement("faultcode", "s:Server"), new XElement("faultstring", ex.Message))); }
-            }
+            try { Handle(context); }
+            catch (Exception ex) { Reply(context, 500, new XElement(Soap + "Fault", new XElement("faultcode", "s:Server"), new XElement("faultstring", ex.Message))); }
         }
 
         void Handle(HttpListenerContext context)
@@ -84,7 +67,5 @@ namespace Servers
             context.Response.OutputStream.Write(bytes, 0, bytes.Length);
             context.Response.Close();
         }
-
-        public void Dispose() => listener.Close();
     }
 }
