@@ -8,9 +8,6 @@ namespace Showcase.Tests
 {
     public class ClientServerTests
     {
-        static Button ButtonShowing(System.Windows.DependencyObject root, string text)
-            => TestApp.Tree(root).OfType<Button>().First(b => b.Content as string == text);
-
         [Fact]
         public void ClientServerPageShowsItsSixCards()
         {
@@ -33,14 +30,14 @@ namespace Showcase.Tests
             Assert.True(TestApp.WaitFor(() => card.SoapToDosItemsControl.ItemsSource != null));
 
             card.SoapToDoTextBox.Text = "Buy milk";
-            ButtonShowing(card, "Create").PerformClick();
+            TestApp.ButtonShowing(card, "Create").PerformClick();
             Assert.True(TestApp.WaitFor(() => card.SoapToDosItemsControl.Items.Count + TestApp.Tree(card).OfType<TextBlock>().Count(t => t.Text == "Buy milk") == 1));
 
             var other = TestApp.Open<WCF_SOAP_Demo>();
             Assert.True(TestApp.WaitFor(() => TestApp.Tree(other).OfType<TextBlock>().Any(t => t.Text == "Buy milk")));
-            ButtonShowing(other, "Delete").PerformClick();
+            TestApp.ButtonShowing(other, "Delete").PerformClick();
             Assert.True(TestApp.WaitFor(() => !TestApp.Tree(other).OfType<TextBlock>().Any(t => t.Text == "Buy milk")));
-            ButtonShowing(other, "Refresh the list").PerformClick();
+            TestApp.ButtonShowing(other, "Refresh the list").PerformClick();
             TestApp.Pump(200);
             Assert.DoesNotContain(TestApp.Tree(other).OfType<TextBlock>(), t => t.Text == "Buy milk");
         }
@@ -50,7 +47,7 @@ namespace Showcase.Tests
         {
             var card = TestApp.Open<WCF_SOAP_Demo>();
             card.SoapToDoTextBox.Text = "Nobody listens";
-            ButtonShowing(card, "Create").PerformClick();
+            TestApp.ButtonShowing(card, "Create").PerformClick();
             TestApp.Pump(500);
             Assert.Null(card.SoapToDosItemsControl.ItemsSource);
         }
@@ -61,7 +58,7 @@ namespace Showcase.Tests
             using var server = new EchoWebSocketServer(ServerSettings.WebSocketEchoPort);
             server.Start();
             var card = TestApp.Open<WebSockets_Demo>();
-            ButtonShowing(card, "Make WebSocket Call").PerformClick();
+            TestApp.ButtonShowing(card, "Make WebSocket Call").PerformClick();
             Assert.True(TestApp.WaitFor(() => TestApp.Messages.Any(m => m.StartsWith("The server replied: Hello from the Showcase"))));
         }
     }

@@ -18,11 +18,6 @@ public class Controls1Tests
 {
     static T[] All<T>(DependencyObject root) => TestApp.Tree(root).OfType<T>().ToArray();
 
-    static ButtonBase Showing(DependencyObject root, string text)
-        => All<ButtonBase>(root).First(b => (b.Content as string ?? (b.Content as TextBlock)?.Text) == text);
-
-    static void Click(DependencyObject root, string text) { Showing(root, text).PerformClick(); TestApp.Pump(); }
-
     [Fact]
     public void PageShowsItsFortyTwoCards()
     {
@@ -33,7 +28,7 @@ public class Controls1Tests
     [Fact]
     public void ViewSourceShowsTheCardsXamlPath()
     {
-        Click(TestApp.Open<Grid_Demo>(), "VIEW SOURCE...");
+        TestApp.Click(TestApp.Open<Grid_Demo>(), "VIEW SOURCE...");
         Assert.Equal(@"OpenSilver.Samples.Showcase\OpenSilver\Samples\Showcase\Grid_Demo.xaml", Assert.Single(TestApp.Messages));
     }
 
@@ -42,7 +37,7 @@ public class Controls1Tests
     {
         var card = TestApp.Open<StackPanel_Demo>();
         Assert.Equal(6, All<Border>(All<StackPanel>(card)[0]).Length);
-        Click(card, "VIEW SOURCE...");
+        TestApp.Click(card, "VIEW SOURCE...");
         Assert.Empty(TestApp.Messages);
     }
 
@@ -59,7 +54,7 @@ public class Controls1Tests
     {
         var card = TestApp.Open<WrapPanel_Demo>();
         Assert.Equal(7, All<WrapPanel>(card).Single().Children.Count);
-        Click(card, "VIEW SOURCE...");
+        TestApp.Click(card, "VIEW SOURCE...");
         Assert.EndsWith(@"\WrapPanel_Demo.xaml", Assert.Single(TestApp.Messages));
     }
 
@@ -68,14 +63,14 @@ public class Controls1Tests
     {
         var card = TestApp.Open<Canvas_Demo>();
         Assert.Equal(new[] { 20d, 60d, 44d }, All<Canvas>(card).Single().Children.Select(Canvas.GetLeft));
-        Click(card, "VIEW SOURCE...");
+        TestApp.Click(card, "VIEW SOURCE...");
         Assert.Equal(@"OpenSilver.Samples.Showcase\Samples\XAML_Controls\Canvas\Canvas_Demo.xaml", Assert.Single(TestApp.Messages));
     }
 
     [Fact]
     public void ButtonClickIsAnswered()
     {
-        Click(TestApp.Open<Button_Demo>(), "This is a button -Click me!");
+        TestApp.Click(TestApp.Open<Button_Demo>(), "This is a button -Click me!");
         Assert.Equal("You clicked the button!", Assert.Single(TestApp.Messages));
     }
 
@@ -84,7 +79,7 @@ public class Controls1Tests
     {
         var card = TestApp.Open<TextBox_Demo>();
         TestApp.Find<TextBox>(card, "TextBoxName").Text = "Alice";
-        Click(card, "OK");
+        TestApp.Click(card, "OK");
         Assert.Contains("Alice", Assert.Single(TestApp.Messages));
     }
 
@@ -92,9 +87,9 @@ public class Controls1Tests
     public void CompiledCheckBoxCardReachesBothHandlersAndViewSource()
     {
         var card = TestApp.Open<CheckBox_Demo>();
-        Click(card, "Check me!");
-        Click(card, "Check me!");
-        Click(card, "VIEW SOURCE...");
+        TestApp.Click(card, "Check me!");
+        TestApp.Click(card, "Check me!");
+        TestApp.Click(card, "VIEW SOURCE...");
         Assert.Equal(new[] { "You checked the CheckBox.", "You unchecked the CheckBox.", @"OpenSilver.Samples.Showcase\Samples\XAML_Controls\CheckBox\CheckBox_Demo.xaml" }, TestApp.Messages);
     }
 
@@ -123,13 +118,13 @@ public class Controls1Tests
     public void ToolTipsShowWhileTheMouseIsOver()
     {
         var card = TestApp.Open<ToolTip_Demo>();
-        var (text, image) = (Showing(card, "Button with text ToolTip inline"), Showing(card, "Button with image ToolTip as direct child"));
+        var (text, image) = (TestApp.ButtonShowing(card, "Button with text ToolTip inline"), TestApp.ButtonShowing(card, "Button with image ToolTip as direct child"));
         text.RaiseEvent("MouseEnter", new MouseEventArgs());
         Assert.Equal("This is the ToolTip", Assert.Single(HostRoots.Overlays.OfType<ToolTip>()).Content);
         text.RaiseEvent("MouseLeave", new MouseEventArgs());
         image.RaiseEvent("MouseEnter", new MouseEventArgs());
         Assert.IsType<Image>(Assert.Single(HostRoots.Overlays.OfType<ToolTip>()).Content);
-        Click(card, "VIEW SOURCE...");
+        TestApp.Click(card, "VIEW SOURCE...");
         Assert.EndsWith(@"\ToolTip_Demo.xaml", Assert.Single(TestApp.Messages));
         TestApp.Open<Grid_Demo>();
         Assert.Empty(HostRoots.Overlays.OfType<ToolTip>());
@@ -142,7 +137,7 @@ public class Controls1Tests
         Uri opened = null;
         Action<Uri, string> navigated = (uri, target) => opened = uri;
         System.Windows.Browser.HtmlPage.Navigated += navigated;
-        try { Click(card, "here"); } finally { System.Windows.Browser.HtmlPage.Navigated -= navigated; }
+        try { TestApp.Click(card, "here"); } finally { System.Windows.Browser.HtmlPage.Navigated -= navigated; }
         Assert.Equal("https://opensilver.net/", opened.ToString());
     }
 
@@ -151,9 +146,9 @@ public class Controls1Tests
     {
         var card = TestApp.Open<NumericUpDown_Demo>();
         var number = All<NumericUpDown>(card).Single();
-        Click(card, "+");
-        Click(card, "+");
-        Click(card, "-");
+        TestApp.Click(card, "+");
+        TestApp.Click(card, "+");
+        TestApp.Click(card, "-");
         Assert.Equal(1, number.Value);
         All<TextBox>(number).Single().Text = "250";
         Assert.Equal(100, number.Value);
@@ -172,9 +167,9 @@ public class Controls1Tests
     public void RepeatButtonsMoveAndTurnTheTargetByOneStepAClick()
     {
         var card = TestApp.Open<RepeatButton_Demo>();
-        Click(card, "Translate");
-        Click(card, "Translate");
-        Click(card, "Rotate");
+        TestApp.Click(card, "Translate");
+        TestApp.Click(card, "Translate");
+        TestApp.Click(card, "Rotate");
         var transform = (CompositeTransform)TestApp.Find<Button>(card, "TestTransformBorder").RenderTransform;
         Assert.Equal((4d, 10d), (transform.TranslateX, transform.Rotation));
     }

@@ -13,9 +13,6 @@ namespace Showcase.Tests
 {
     public class Controls2Tests
     {
-        static void Click(DependencyObject root, string text)
-            => TestApp.Tree(root).OfType<ButtonBase>().First(b => b.Content as string == text).PerformClick();
-
         static string[] Texts(DependencyObject root) => TestApp.Tree(root).OfType<TextBlock>().Select(t => t.Text).ToArray();
 
         [Fact]
@@ -31,9 +28,9 @@ namespace Showcase.Tests
         public void ListBoxSampleButtonReportsTheSelectedPlanet()
         {
             var card = TestApp.Open<ListBox_Demo>();
-            Click(card, "VIEW SOURCE...");
+            TestApp.Click(card, "VIEW SOURCE...");
             TestApp.Find<ListBox>(card, "ListBox1").SelectedIndex = 2;
-            Click(card, "VIEW SOURCE...");
+            TestApp.Click(card, "VIEW SOURCE...");
             Assert.Equal(new[] { "Select a planet in the list first.", "You selected Earth." }, TestApp.Messages);
         }
 
@@ -51,7 +48,7 @@ namespace Showcase.Tests
         public void ToggleButtonsToggle()
         {
             var card = TestApp.Open<ToggleButton_Demo>();
-            Click(card, "Two");
+            TestApp.Click(card, "Two");
             Assert.Equal(new bool?[] { false, true, false, false }, TestApp.Tree(card).OfType<ToggleButton>().Select(t => t.IsChecked).ToArray());
         }
 
@@ -60,7 +57,7 @@ namespace Showcase.Tests
         {
             var card = TestApp.Open<PasswordBox_Demo>();
             TestApp.Find<PasswordBox>(card, "PasswordBox").Password = "secret";
-            Click(card, "OK");
+            TestApp.Click(card, "OK");
             Assert.Equal("The password is: secret", TestApp.Messages.Single());
         }
 
@@ -79,13 +76,13 @@ namespace Showcase.Tests
             var card = TestApp.Open<MediaElement_Demo>();
             var audio = TestApp.Find<MediaElement>(card, "MediaElementForAudio");
             var video = TestApp.Find<MediaElement>(card, "MediaElementForVideo");
-            Click(card, "Play Audio");
-            Click(card, "Play Video");
+            TestApp.Click(card, "Play Audio");
+            TestApp.Click(card, "Play Video");
             Assert.Equal((MediaElementState.Playing, MediaElementState.Playing), (audio.CurrentState, video.CurrentState));
-            Click(card, "Stop Audio");
-            Click(card, "Pause Video");
+            TestApp.Click(card, "Stop Audio");
+            TestApp.Click(card, "Pause Video");
             Assert.Equal((MediaElementState.Stopped, MediaElementState.Paused), (audio.CurrentState, video.CurrentState));
-            Click(card, "VIEW SOURCE...");
+            TestApp.Click(card, "VIEW SOURCE...");
             Assert.EndsWith("MediaElement_Demo.xaml", TestApp.Messages.Single());
         }
 
@@ -107,9 +104,9 @@ namespace Showcase.Tests
         {
             var card = TestApp.Open<Popup_Demo>();
             var popup = TestApp.Find<Popup>(card, "MyPopup");
-            Click(card, "Open popup");
+            TestApp.Click(card, "Open popup");
             Assert.Contains(popup.Child, OpenSilver.Internal.HostRoots.Overlays);
-            Click(popup.Child, "Close");
+            TestApp.Click(popup.Child, "Close");
             Assert.False(popup.IsOpen);
             Assert.DoesNotContain(popup.Child, OpenSilver.Internal.HostRoots.Overlays);
         }
@@ -144,7 +141,7 @@ namespace Showcase.Tests
             Assert.Contains("(Demo under construction)", Texts(TestApp.Open<Frame_Demo>()));
             var card = TestApp.Open<Viewbox_Demo>();
             Assert.Equal(new[] { "Left side", "Right side" }, TestApp.Tree(card).OfType<Viewbox>().Select(v => ((TextBlock)v.Child).Text));
-            Click(card, "VIEW SOURCE...");
+            TestApp.Click(card, "VIEW SOURCE...");
             Assert.EndsWith("Viewbox_Demo.xaml", TestApp.Messages.Single());
         }
 
@@ -153,7 +150,7 @@ namespace Showcase.Tests
         {
             var card = TestApp.Open<Shapes_Demo>();
             Assert.NotEmpty(TestApp.Tree(card).OfType<System.Windows.Shapes.Shape>());
-            Click(card, "VIEW SOURCE...");
+            TestApp.Click(card, "VIEW SOURCE...");
             Assert.Equal(@"OpenSilver.Samples.Showcase\Samples\XAML_Controls\Shapes\Shapes_Demo.xaml", TestApp.Messages.Single());
         }
 
@@ -161,7 +158,7 @@ namespace Showcase.Tests
         public void UriMapperMapsTheShortUriToThePage()
         {
             var card = TestApp.Open<UriMapper_Demo>();
-            Click(card, "Navigate to /Image");
+            TestApp.Click(card, "Navigate to /Image");
             var frame = TestApp.Find<Frame>(card, "MyFrame");
             Assert.IsType<Image_Demo>(frame.Content);
             Assert.Contains(frame.Content, TestApp.Tree(frame));
@@ -171,10 +168,10 @@ namespace Showcase.Tests
         public void DateAndTimePickerOkReportsTheChosenEvent()
         {
             var card = TestApp.Open<DateAndTimePicker_Demo>();
-            Click(card, "Ok");
+            TestApp.Click(card, "Ok");
             TestApp.Find<DatePicker>(card, "DatePicker").Text = "2024-05-01";
             TestApp.Find<TimePicker>(card, "TimePicker").Text = "10:30";
-            Click(card, "Ok");
+            TestApp.Click(card, "Ok");
             Assert.Equal("Please choose a date and a time.", TestApp.Messages[0]);
             Assert.Equal("The event is on " + new DateTime(2024, 5, 1).ToString("D") + " at " + DateTime.Today.AddHours(10.5).ToString("t") + ".", TestApp.Messages[1]);
         }
@@ -184,17 +181,17 @@ namespace Showcase.Tests
         {
             var card = TestApp.Open<ChildWindow_Demo>();
             var result = TestApp.Find<TextBlock>(card, "TextBlockForTestingChildWindow");
-            Click(card, "Show Login Child Window");
+            TestApp.Click(card, "Show Login Child Window");
             var login = (PreviewOnWinRT.LoginWindow)OpenSilver.Internal.HostRoots.Overlays.Last();
             login.nameBox.Text = "Alice";
-            Click(login, "OK");
+            TestApp.Click(login, "OK");
             Assert.Equal(("Logged in as: Alice", true), (result.Text, login.DialogResult));
-            Click(card, "Show Login Child Window");
+            TestApp.Click(card, "Show Login Child Window");
             login = (PreviewOnWinRT.LoginWindow)OpenSilver.Internal.HostRoots.Overlays.Last();
-            Click(login, "Cancel");
+            TestApp.Click(login, "Cancel");
             Assert.Equal("Login canceled.", result.Text);
             Assert.DoesNotContain(login, OpenSilver.Internal.HostRoots.Overlays);
-            Click(card, "VIEW SOURCE...");
+            TestApp.Click(card, "VIEW SOURCE...");
             Assert.EndsWith(@"ChildWindow\ChildWindow_Demo.xaml", TestApp.Messages.Single());
         }
 
@@ -202,11 +199,11 @@ namespace Showcase.Tests
         public void ModalAndNonModalChildWindowsShowAndClose()
         {
             var card = TestApp.Open<NonModalChildWindow_Demo>();
-            Click(card, "Show modal Child Window");
-            Click(card, "Show nonmodal Child Window");
+            TestApp.Click(card, "Show modal Child Window");
+            TestApp.Click(card, "Show nonmodal Child Window");
             var windows = OpenSilver.Internal.HostRoots.Overlays.OfType<ChildWindow>().TakeLast(2).ToList();
             Assert.Equal(new object[] { "Modal ChildWindow", "Non-modal ChildWindow" }, windows.Select(w => w.Title));
-            foreach (var w in windows) Click(w, "X");
+            foreach (var w in windows) TestApp.Click(w, "X");
             Assert.Empty(OpenSilver.Internal.HostRoots.Overlays.Intersect(windows));
         }
 
@@ -219,7 +216,7 @@ namespace Showcase.Tests
             TestApp.Tree(expander).OfType<ToggleButton>().Single().PerformClick();
             Assert.True(expander.IsExpanded);
             Assert.Contains(TestApp.Tree(expander).OfType<ContentPresenter>(), p => p.Content == expander.Content && p.Visibility == Visibility.Visible);
-            Click(card, "VIEW SOURCE...");
+            TestApp.Click(card, "VIEW SOURCE...");
             Assert.EndsWith(@"Expander\Expander_Demo.xaml", TestApp.Messages.Single());
         }
 
@@ -230,7 +227,7 @@ namespace Showcase.Tests
             var menu = TestApp.Tree(card).OfType<Border>().Single(b => b.ContextMenu != null).ContextMenu;
             TestApp.Tree(card).OfType<TextBlock>().Single(t => t.Text.StartsWith("Right-click")).RaiseEvent("MouseRightButtonDown", new System.Windows.Input.MouseButtonEventArgs());
             Assert.True(menu.IsOpen);
-            Click(menu, "Menu Item 2");
+            TestApp.Click(menu, "Menu Item 2");
             Assert.Equal("You clicked on: Menu Item 2", TestApp.Messages.Single());
             Assert.False(menu.IsOpen);
             var icons = TestApp.Tree(TestApp.Open<ContextMenu_MenuItem_Demo>()).OfType<Border>().Single(b => b.ContextMenu != null).ContextMenu.Items.OfType<MenuItem>();

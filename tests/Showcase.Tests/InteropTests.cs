@@ -14,9 +14,6 @@ namespace Showcase.Tests
 {
     public class InteropTests
     {
-        static void Click(DependencyObject root, string text)
-            => TestApp.Tree(root).OfType<ButtonBase>().First(b => b.Content as string == text).PerformClick();
-
         static INTERNAL_HtmlDomElementReference Dom(UIElement e) => (INTERNAL_HtmlDomElementReference)Interop.GetDiv(e);
 
         [Fact]
@@ -33,7 +30,7 @@ namespace Showcase.Tests
         {
             var card = TestApp.Open<ExecuteJavaScript_Demo>();
             TestApp.Find<TextBox>(card, "TextBoxInput").Text = "Hi \"you\"";
-            Click(card, "Send a JavaScript Alert");
+            TestApp.Click(card, "Send a JavaScript Alert");
             Assert.Equal("alert(\"Hi \\\"you\\\"\")", Interop.ExecutedScripts.Last());
         }
 
@@ -55,7 +52,7 @@ namespace Showcase.Tests
             var box = TestApp.Tree(card).OfType<TestNumericTextBox.NumericTextBox>().Single();
             Assert.Equal(100.0, Dom(box).Properties["firstChild.value"]);
             box.Value = 42;
-            Click(card, "Then click here");
+            TestApp.Click(card, "Then click here");
             Assert.Equal("The value is: 42", TestApp.Messages.Single());
         }
 
@@ -64,9 +61,9 @@ namespace Showcase.Tests
         {
             var card = TestApp.Open<WebView_Demo>();
             TestApp.Find<TextBox>(card, "TextBoxWithURL").Text = "http://site.example/page";
-            Click(card, "Navigate");
+            TestApp.Click(card, "Navigate");
             Assert.Equal(new Uri("http://site.example/page"), TestApp.Find<WebBrowser>(card, "WebView1").Source);
-            Click(card, "VIEW SOURCE...");
+            TestApp.Click(card, "VIEW SOURCE...");
             Assert.EndsWith(@"Interop_Samples\WebView\WebBrowser_Demo.xaml", TestApp.Messages.Single());
         }
 
@@ -75,11 +72,11 @@ namespace Showcase.Tests
         {
             var card = TestApp.Open<Commanding_Demo>();
             TestApp.Find<ComboBox>(card, "MyComboBoxForICommand").SelectedIndex = 0;
-            Click(card, "Test ICommand of Button");
+            TestApp.Click(card, "Test ICommand of Button");
             Assert.Equal("Some text", TestApp.Messages.Single());
             TestApp.Find<ComboBox>(card, "MyComboBoxForCommandTest").SelectedIndex = 1;
             TestApp.Find<TextBox>(card, "MessageTextTextBox").Text = "hello";
-            Click(card, "Test command");
+            TestApp.Click(card, "Test command");
             Assert.Equal("hello", TestApp.Find<TextBlock>(card, "MessageTextBlock").Text);
         }
 
@@ -112,7 +109,7 @@ namespace Showcase.Tests
             {
                 var window = new SampleMaterialChildWindow();
                 window.Show();
-                Click(window, text);
+                TestApp.Click(window, text);
                 Assert.Equal(result, window.DialogResult);
                 Assert.False(window.IsOpen);
             }
@@ -129,10 +126,10 @@ namespace Showcase.Tests
             var more = TestApp.Tree(page).OfType<Button>().ToList();
             more[1].PerformClick();
             Assert.True(more[1].ContextMenu.IsOpen);
-            Click(more[1].ContextMenu, "Edit Draft");
+            TestApp.Click(more[1].ContextMenu, "Edit Draft");
             Assert.Equal("Edit Draft: Draft 2", TestApp.Messages.Single());
             more[0].PerformClick();
-            Click(more[0].ContextMenu, "Remove Draft");
+            TestApp.Click(more[0].ContextMenu, "Remove Draft");
             Assert.Equal(new[] { "Draft 2", "Draft 3" }, TestApp.Tree(page).OfType<TextBlock>().Select(t => t.Text).Where(t => t.StartsWith("Draft")));
         }
     }

@@ -27,14 +27,14 @@ namespace Showcase.Tests
         {
             var card = TestApp.Open<DispatcherTimer_Demo>();
             var counter = TestApp.Find<TextBlock>(card, "CounterTextBlock");
-            ButtonOf(card, "Start").PerformClick();
+            TestApp.ButtonShowing(card, "Start").PerformClick();
             TestApp.Pump(2300);
-            ButtonOf(card, "Stop").PerformClick();
+            TestApp.ButtonShowing(card, "Stop").PerformClick();
             var held = counter.Text;
             TestApp.Pump(1200);
             Assert.InRange(int.Parse(held), 1, 2);
             Assert.Equal(held, counter.Text);
-            ButtonOf(card, "VIEW SOURCE...").PerformClick();
+            TestApp.ButtonShowing(card, "VIEW SOURCE...").PerformClick();
             Assert.EndsWith(@"Showcase\DispatcherTimer_Demo.xaml", TestApp.Messages.Single());
         }
 
@@ -45,7 +45,7 @@ namespace Showcase.Tests
             var dialog = TestApp.Find<ControlForDisplayingTheFileOpenDialog>(card, "openFileDialog");
             dialog.RaiseEvent("FileNamesReady", EventArgs.Empty);
             Assert.Equal(new[] { "FileExample.txt", "FileExample2.txt" }, dialog.Files.Select(f => f.Name));
-            ButtonOf(card, "VIEW SOURCE...").PerformClick();
+            TestApp.ButtonShowing(card, "VIEW SOURCE...").PerformClick();
             Assert.StartsWith("Hello from FileExample.txt!", TestApp.Messages.Single());
         }
 
@@ -54,7 +54,7 @@ namespace Showcase.Tests
         {
             var path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Environment.SetEnvironmentVariable("SHOWCASE_SAVE_FILE", path);
-            ButtonOf(TestApp.Open<File_Save_Demo>(), "Click to Save a File").PerformClick();
+            TestApp.ButtonShowing(TestApp.Open<File_Save_Demo>(), "Click to Save a File").PerformClick();
             Assert.Equal("This is the new device data...", File.ReadAllText(path));
             File.Delete(path);
         }
@@ -64,7 +64,7 @@ namespace Showcase.Tests
         {
             var path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Environment.SetEnvironmentVariable("SHOWCASE_SAVE_FILE", path);
-            ButtonOf(TestApp.Open<Zip_Demo>(), "Click to Generate ZIP File").PerformClick();
+            TestApp.ButtonShowing(TestApp.Open<Zip_Demo>(), "Click to Generate ZIP File").PerformClick();
             using (var zip = ZipFile.OpenRead(path))
                 Assert.Equal("Hello World", new StreamReader(zip.Entries.Single().Open()).ReadToEnd());
             File.Delete(path);
@@ -73,10 +73,10 @@ namespace Showcase.Tests
         [Fact]
         public void Cards_without_handlers_show_their_content()
         {
-            Assert.NotNull(ButtonOf(TestApp.Open<HtmlPage_Demo>(), "Get Current URL"));
-            Assert.NotNull(ButtonOf(TestApp.Open<IsolatedStorageFile_Demo>(), "Load File"));
-            Assert.NotNull(ButtonOf(TestApp.Open<Linq_Demo>(), "Click to Test Linq"));
-            Assert.NotNull(ButtonOf(TestApp.Open<JSON_Serializer_Demo>(), "Serialize"));
+            Assert.NotNull(TestApp.ButtonShowing(TestApp.Open<HtmlPage_Demo>(), "Get Current URL"));
+            Assert.NotNull(TestApp.ButtonShowing(TestApp.Open<IsolatedStorageFile_Demo>(), "Load File"));
+            Assert.NotNull(TestApp.ButtonShowing(TestApp.Open<Linq_Demo>(), "Click to Test Linq"));
+            Assert.NotNull(TestApp.ButtonShowing(TestApp.Open<JSON_Serializer_Demo>(), "Serialize"));
             Assert.Contains(TestApp.Tree(TestApp.Open<Console_Demo>()), d => (d as TextBlock)?.Text == "(Demo under construction)");
             Assert.Contains(TestApp.Tree(TestApp.Open<RESX_Demo>()), d => (d as TextBlock)?.Text == "(Demo under construction)");
             Assert.NotNull(TestApp.Find<TextBox>(TestApp.Open<Clipboard_SetText_Demo>(), "ClipboardTextBox"));
@@ -104,13 +104,13 @@ namespace Showcase.Tests
             var card = TestApp.Open<IsolatedStorageSettings_Demo>();
             var box = TestApp.Find<TextBox>(card, "TextBoxIsolatedStorageSettingsDemo");
             box.Text = "kept";
-            ButtonOf(card, "Save").PerformClick();
+            TestApp.ButtonShowing(card, "Save").PerformClick();
             Assert.Contains("kept", File.ReadAllText(Directory.GetFiles(appData, "*.json", SearchOption.AllDirectories).Single()));
             box.Text = "";
-            ButtonOf(card, "Load").PerformClick();
+            TestApp.ButtonShowing(card, "Load").PerformClick();
             Assert.Equal("kept", box.Text);
-            ButtonOf(card, "Delete").PerformClick();
-            ButtonOf(card, "Load").PerformClick();
+            TestApp.ButtonShowing(card, "Delete").PerformClick();
+            TestApp.ButtonShowing(card, "Load").PerformClick();
             Assert.Equal("No text has been saved yet.", TestApp.Messages.Last());
             Directory.Delete(appData, true);
         }
@@ -120,7 +120,7 @@ namespace Showcase.Tests
         {
             var card = TestApp.Open<AsyncAwait_Demo>();
             var counter = TestApp.Find<TextBlock>(card, "TaskBasedCounterTextBlock");
-            ButtonOf(card, "Start Task-Based Countdown").PerformClick();
+            TestApp.ButtonShowing(card, "Start Task-Based Countdown").PerformClick();
             Assert.Equal(("10", Visibility.Visible), (counter.Text, counter.Visibility));
             TestApp.Pump(1300);
             Assert.Equal("9", counter.Text);
@@ -130,7 +130,7 @@ namespace Showcase.Tests
         public void Regex_rewrites_the_dates()
         {
             var card = TestApp.Open<Regex_Demo>();
-            ButtonOf(card, "Click to Replace Dates").PerformClick();
+            TestApp.ButtonShowing(card, "Click to Replace Dates").PerformClick();
             var output = TestApp.Find<TextBlock>(card, "TextBlockOutputOfRegexReplaceDemo").Text;
             Assert.Contains("eclipse of 29-05-1919 was", output);
             Assert.Contains("on 20-06-1955 and", output);
@@ -142,7 +142,7 @@ namespace Showcase.Tests
             var card = TestApp.Open<DataContractSerializer_Demo>();
             var source = TestApp.Find<StackPanel>(card, "SerializationSourcePanel");
             TestApp.Tree(source).OfType<TextBox>().Single().Text = "edited";
-            ButtonOf(card, "Click to serialize what's above and deserialize it below").PerformClick();
+            TestApp.ButtonShowing(card, "Click to serialize what's above and deserialize it below").PerformClick();
             Assert.Contains("<TextField>edited</TextField>", TestApp.Messages.Single());
             var shown = TestApp.Tree(TestApp.Find<StackPanel>(card, "SerializationDestinationPanel")).OfType<TextBlock>().Select(t => t.Text).ToList();
             var original = (SerializableClass)source.DataContext;
@@ -154,7 +154,7 @@ namespace Showcase.Tests
         [Fact]
         public void GetRessourceStream_shows_the_shipped_text()
         {
-            ButtonOf(TestApp.Open<GetRessourceStream_Demo>(), "View SampleText.txt").PerformClick();
+            TestApp.ButtonShowing(TestApp.Open<GetRessourceStream_Demo>(), "View SampleText.txt").PerformClick();
             Assert.StartsWith("This is the content of SampleText.txt", TestApp.Messages.Single());
         }
 
@@ -162,13 +162,10 @@ namespace Showcase.Tests
         public void FullScreen_switches_the_host_window()
         {
             var card = TestApp.Open<FullScreen_Demo>();
-            ButtonOf(card, "Go Full Screen").PerformClick();
+            TestApp.ButtonShowing(card, "Go Full Screen").PerformClick();
             Assert.True(Application.Current.Host.Content.IsFullScreen);
-            ButtonOf(card, "Exit Full Screen").PerformClick();
+            TestApp.ButtonShowing(card, "Exit Full Screen").PerformClick();
             Assert.False(Application.Current.Host.Content.IsFullScreen);
         }
-
-        static Button ButtonOf(System.Windows.DependencyObject root, string text)
-            => TestApp.Tree(root).OfType<Button>().First(b => b.Content as string == text || (b.Content as TextBlock)?.Text == text);
     }
 }

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
 using System.Windows.Media;
 using System.Windows.Threading;
 using Xunit;
@@ -53,6 +55,16 @@ namespace Showcase.Tests
             yield return root;
             for (int i = 0; i < VisualTreeHelper.GetChildrenCount(root); i++)
                 foreach (var d in Tree(VisualTreeHelper.GetChild(root, i))) yield return d;
+        }
+
+        /// <summary>The button that shows a text, as its content or in a TextBlock.</summary>
+        public static ButtonBase ButtonShowing(DependencyObject root, string text)
+            => Tree(root).OfType<ButtonBase>().First(b => (b.Content as string ?? (b.Content as TextBlock)?.Text) == text);
+
+        public static void Click(DependencyObject root, string text)
+        {
+            ButtonShowing(root, text).PerformClick();
+            Pump();
         }
 
         public static T Find<T>(DependencyObject root, string name) where T : FrameworkElement

@@ -17,7 +17,6 @@ namespace Showcase.Tests
     public class XamlFeaturesTests
     {
         static T First<T>(DependencyObject root, System.Func<T, bool> where = null) => TestApp.Tree(root).OfType<T>().First(where ?? (x => true));
-        static Button ButtonShowing(DependencyObject root, object content) => First<Button>(root, b => Equals(b.Content, content));
         static Point Origin(UIElement e) => e.TransformToVisual(null).Transform(new Point());
         static Color Color(object brush) => ((SolidColorBrush)brush).Color;
 
@@ -42,7 +41,7 @@ namespace Showcase.Tests
         public void ViewSourceShowsTheCardsXaml()
         {
             var card = TestApp.Open<Gradients_Demo>();
-            ButtonShowing(card, "VIEW SOURCE...").PerformClick();
+            TestApp.ButtonShowing(card, "VIEW SOURCE...").PerformClick();
             Assert.Equal(@"OpenSilver.Samples.Showcase\OpenSilver\Samples\Showcase\Gradients_Demo.xaml", TestApp.Messages.Single());
         }
 
@@ -85,7 +84,7 @@ namespace Showcase.Tests
             var card = TestApp.Open<Binding3_Demo>();
             var items = TestApp.Find<ItemsControl>(card, "ItemsControl1");
             TestApp.Find<TextBox>(card, "FirstNameTextBox").Text = "Ada";
-            ButtonShowing(card, "Add").PerformClick();
+            TestApp.ButtonShowing(card, "Add").PerformClick();
             Assert.Equal("Ada", ((Person)items.ItemsSource.Cast<object>().Last()).FirstName);
             First<Button>(items, b => b.DataContext is Person p && p.FirstName == "Ada").PerformClick();
             Assert.DoesNotContain(items.ItemsSource.Cast<Person>(), p => p.FirstName == "Ada");
@@ -176,10 +175,10 @@ namespace Showcase.Tests
         public void IncrementTwiceShowsTwo()
         {
             var card = TestApp.Open<DependencyProperties_Demo>();
-            ButtonShowing(card, "++").PerformClick();
-            ButtonShowing(card, "++").PerformClick();
+            TestApp.ButtonShowing(card, "++").PerformClick();
+            TestApp.ButtonShowing(card, "++").PerformClick();
             Assert.Contains(TestApp.Tree(card), d => d is TextBlock t && t.Text == "2");
-            ButtonShowing(card, "--").PerformClick();
+            TestApp.ButtonShowing(card, "--").PerformClick();
             Assert.Equal(1, card.MySampleDependencyProperty);
         }
 
@@ -187,7 +186,7 @@ namespace Showcase.Tests
         public void ShowVisualTreeListsTheCardsElements()
         {
             var card = TestApp.Open<VisualTreeHelper_Demo>();
-            ButtonShowing(card, "Show Visual Tree").PerformClick();
+            TestApp.ButtonShowing(card, "Show Visual Tree").PerformClick();
             Assert.StartsWith("VisualTreeHelper_Demo", TestApp.Messages.Single());
             Assert.Contains("    Grid", TestApp.Messages.Single());
         }
