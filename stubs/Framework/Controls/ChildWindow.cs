@@ -1,6 +1,7 @@
 // Stand-in for the UI framework's ChildWindow: a window shown over the page (no overlay is drawn).
 // Show() opens it: its tree loads and it joins OpenWindows, where the host finds it. Close(),
-// setting DialogResult, or its template's CloseButton closes it and raises Closed.
+// setting DialogResult, or its template's CloseButton closes it and raises Closed. Its default look,
+// which the ChildWindow cards' windows rely on: a title bar with its CloseButton above the content.
 using System.Collections.Generic;
 using System.Windows.Controls.Primitives;
 using System.Windows.Media;
@@ -65,5 +66,20 @@ namespace System.Windows.Controls
         }
 
         void OnCloseButtonClick(object sender, RoutedEventArgs e) => DialogResult = false;
+
+        internal override ControlTemplate DefaultTemplate() => MakeTemplate((owner, names) =>
+        {
+            var title = new ContentPresenter { TemplatedParent = owner };
+            title.SetExpression(ContentPresenter.ContentProperty, new TemplateBindingExpression(owner, TitleProperty));
+            var close = new Button { Content = "X" };
+            names.RegisterName("CloseButton", close);
+            var bar = new StackPanel { Orientation = Orientation.Horizontal };
+            bar.Children.Add(title);
+            bar.Children.Add(close);
+            var root = new StackPanel();
+            root.Children.Add(bar);
+            root.Children.Add(new ContentPresenter { TemplatedParent = owner });
+            return root;
+        });
     }
 }

@@ -109,10 +109,13 @@ namespace System.Windows.Controls
         /// <summary>The template used when none is set: what the framework's own theme would give.</summary>
         internal virtual ControlTemplate DefaultTemplate() => null;
 
-        internal static ControlTemplate MakeTemplate(Func<FrameworkElement, FrameworkElement> build)
+        internal static ControlTemplate MakeTemplate(Func<FrameworkElement, FrameworkElement> build) => MakeTemplate((owner, names) => build(owner));
+
+        /// <summary>A template built in code; <c>names</c> is its name scope, for the parts the control looks up.</summary>
+        internal static ControlTemplate MakeTemplate(Func<FrameworkElement, INameScope, FrameworkElement> build)
         {
             var t = new ControlTemplate();
-            t.SetFactory(new XamlContext(), (owner, ctx) => build(owner));
+            t.SetFactory(new XamlContext(), (owner, ctx) => build(owner, ctx.NameScope));
             return t;
         }
 

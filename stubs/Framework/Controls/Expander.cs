@@ -1,6 +1,7 @@
 // Stand-in for the UI framework's Expander: a header and a content that shows when IsExpanded. The
 // template's ExpanderButton (a ToggleButton) follows IsExpanded and sets it when clicked; the
-// Expanded/Collapsed visual states and events follow.
+// Expanded/Collapsed visual states and events follow. Its default look, which the Expander card
+// relies on: the header toggle button (ExpanderButton) above the content, shown only while IsExpanded.
 using System.Windows.Controls.Primitives;
 
 namespace System.Windows.Controls
@@ -42,5 +43,20 @@ namespace System.Windows.Controls
             if (isExpanded) Expanded?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
             else Collapsed?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
         }
+
+        internal override ControlTemplate DefaultTemplate() => MakeTemplate((owner, names) =>
+        {
+            var button = new ToggleButton { TemplatedParent = owner };
+            button.SetExpression(ContentControl.ContentProperty, new TemplateBindingExpression(owner, HeaderProperty));
+            var content = new ContentPresenter { TemplatedParent = owner };
+            void Show() => content.Visibility = IsExpanded ? Visibility.Visible : Visibility.Collapsed;
+            InternalPropertyChanged += (d, e) => { if (e.Property == IsExpandedProperty) Show(); };
+            Show();
+            names.RegisterName("ExpanderButton", button);
+            var root = new StackPanel();
+            root.Children.Add(button);
+            root.Children.Add(content);
+            return root;
+        });
     }
 }
