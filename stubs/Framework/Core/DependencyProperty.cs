@@ -221,8 +221,7 @@ namespace System.Windows
         internal void SetAnimatedValue(DependencyProperty dp, object value) => Change(dp, e => e.Animated = Coerce(dp, value));
         internal void ClearAnimatedValue(DependencyProperty dp) => Change(dp, e => e.Animated = DependencyProperty.UnsetValue);
 
-        /// <summary>Called by an expression when its value changed.</summary>
-        internal void OnExpressionChanged(DependencyProperty dp) => Change(dp, e => { });
+        /// <summary>Called by an expression whose value changes: <c>update</c> takes the new value inside the change, so the old one is seen first.</summary>
         internal void OnExpressionChanged(DependencyProperty dp, Action update) => Change(dp, e => update());
 
         void Change(DependencyProperty dp, Action<Entry> mutate)
