@@ -121,15 +121,13 @@ namespace System.Windows
 
         object Read()
         {
+            var v = source.GetValue(sourceProperty);
+            if (v != null && targetProperty != null && !targetProperty.PropertyType.IsInstanceOfType(v) && targetProperty.PropertyType != typeof(object))
             {
-                var v = source.GetValue(sourceProperty);
-                if (v != null && targetProperty != null && !targetProperty.PropertyType.IsInstanceOfType(v) && targetProperty.PropertyType != typeof(object))
-                {
-                    try { return DotNetForHtml5.Core.TypeFromStringConverters.ChangeType(v, targetProperty.PropertyType); }
-                    catch { return DependencyProperty.UnsetValue; }
-                }
-                return v;
+                try { return DotNetForHtml5.Core.TypeFromStringConverters.ChangeType(v, targetProperty.PropertyType); }
+                catch { return DependencyProperty.UnsetValue; }
             }
+            return v;
         }
 
         internal override void Attach(DependencyObject t, DependencyProperty p)
