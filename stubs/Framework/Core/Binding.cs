@@ -216,19 +216,11 @@ namespace System.Windows.Data
                 if (result == null && ParentBinding.TargetNullValue != null) result = ParentBinding.TargetNullValue;
                 if (ParentBinding.StringFormat != null && result != null)
                     result = string.Format(ParentBinding.StringFormat.Contains("{0") ? ParentBinding.StringFormat : "{0:" + ParentBinding.StringFormat + "}", result);
-                result = ToTarget(result);
+                result = ToTargetType(result, targetProperty);
             }
             // The new value is taken inside the change, so that the target sees old and new values.
             if (notify && !Equals(old, result)) target.OnExpressionChanged(targetProperty, () => value = result);
             else value = result;
-        }
-
-        object ToTarget(object v)
-        {
-            var type = targetProperty.PropertyType;
-            if (v == null || v == DependencyProperty.UnsetValue || type == typeof(object) || type.IsInstanceOfType(v)) return v;
-            try { return DotNetForHtml5.Core.TypeFromStringConverters.ChangeType(v, type); }
-            catch { return DependencyProperty.UnsetValue; }
         }
 
         static List<string> PathSteps(string path)

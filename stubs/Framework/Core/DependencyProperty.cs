@@ -111,6 +111,15 @@ namespace System.Windows
         internal abstract object Value { get; }
         /// <summary>True when a value written to the target goes back to the source instead of replacing the expression.</summary>
         internal virtual bool TryWriteBack(object value) => false;
+
+        /// <summary>A value made fit for the target property's type; UnsetValue when it cannot be.</summary>
+        internal static object ToTargetType(object v, DependencyProperty targetProperty)
+        {
+            var type = targetProperty.PropertyType;
+            if (v == null || v == DependencyProperty.UnsetValue || type == typeof(object) || type.IsInstanceOfType(v)) return v;
+            try { return DotNetForHtml5.Core.TypeFromStringConverters.ChangeType(v, type); }
+            catch { return DependencyProperty.UnsetValue; }
+        }
     }
 
     public partial class DependencyObject

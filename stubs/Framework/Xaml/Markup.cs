@@ -119,16 +119,7 @@ namespace System.Windows
         object cached = DependencyProperty.UnsetValue;
         internal override object Value => cached;
 
-        object Read()
-        {
-            var v = source.GetValue(sourceProperty);
-            if (v != null && targetProperty != null && !targetProperty.PropertyType.IsInstanceOfType(v) && targetProperty.PropertyType != typeof(object))
-            {
-                try { return DotNetForHtml5.Core.TypeFromStringConverters.ChangeType(v, targetProperty.PropertyType); }
-                catch { return DependencyProperty.UnsetValue; }
-            }
-            return v;
-        }
+        object Read() => ToTargetType(source.GetValue(sourceProperty), targetProperty);
 
         internal override void Attach(DependencyObject t, DependencyProperty p)
         {
