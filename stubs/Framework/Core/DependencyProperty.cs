@@ -169,11 +169,7 @@ namespace System.Windows
 
         internal virtual object GetDefaultValue(DependencyProperty dp) => dp.Metadata.DefaultValue;
 
-        static object Coerce(DependencyProperty dp, object v)
-        {
-            if (v == null || dp.PropertyType.IsInstanceOfType(v) || dp.PropertyType == typeof(object)) return v;
-            return DotNetForHtml5.Core.TypeFromStringConverters.ChangeType(v, dp.PropertyType);
-        }
+        static object Coerce(DependencyProperty dp, object v) => DotNetForHtml5.Core.TypeFromStringConverters.ChangeType(v, dp.PropertyType);
 
         public void SetValue(DependencyProperty dp, object value)
         {

@@ -328,9 +328,7 @@ namespace System.Windows
             {
                 if (s.Property == null) continue;
                 if (s.Value is BindingBase b) { if (!HasLocalOrExpression(s.Property)) BindingOperations.SetBinding(this, s.Property, b); continue; }
-                var v = s.Value;
-                if (v != null && !s.Property.PropertyType.IsInstanceOfType(v) && s.Property.PropertyType != typeof(object))
-                    v = DotNetForHtml5.Core.TypeFromStringConverters.ChangeType(v, s.Property.PropertyType);
+                var v = DotNetForHtml5.Core.TypeFromStringConverters.ChangeType(s.Value, s.Property.PropertyType);
                 if (theme) SetThemeValue(s.Property, v); else SetStyleValue(s.Property, v);
             }
         }

@@ -333,28 +333,22 @@ namespace OpenSilver.Internal.Xaml
                         var clr = instance.GetType().GetProperty(propName);
                         if (clr != null && clr.CanWrite && !(value is BindingBase) && !(value is Expression) && clr.GetSetMethod() != null)
                         {
-                            clr.SetValue(instance, Coerce(value, clr.PropertyType));
+                            clr.SetValue(instance, TypeFromStringConverters.ChangeType(value, clr.PropertyType));
                             return;
                         }
                     }
-                    d.SetValue(dp, value is BindingBase || value is Expression ? value : Coerce(value, dp.PropertyType));
+                    d.SetValue(dp, value is BindingBase || value is Expression ? value : TypeFromStringConverters.ChangeType(value, dp.PropertyType));
                     return;
                 }
                 if (attachedOwner != null)
                 {
                     var setter = attachedOwner.GetMethod("Set" + propName, BindingFlags.Public | BindingFlags.Static);
-                    setter.Invoke(null, new[] { instance, Coerce(value, setter.GetParameters()[1].ParameterType) });
+                    setter.Invoke(null, new[] { instance, TypeFromStringConverters.ChangeType(value, setter.GetParameters()[1].ParameterType) });
                     return;
                 }
                 var p = instance.GetType().GetProperty(propName);
                 if (value is BindingBase && !p.PropertyType.IsInstanceOfType(value)) return;
-                p.SetValue(instance, Coerce(value, p.PropertyType));
-            }
-
-            static object Coerce(object value, Type type)
-            {
-                if (value == null || type.IsInstanceOfType(value)) return value;
-                return TypeFromStringConverters.ChangeType(value, type);
+                p.SetValue(instance, TypeFromStringConverters.ChangeType(value, p.PropertyType));
             }
 
             static object Convert(string text, Type type)
