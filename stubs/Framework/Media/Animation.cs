@@ -132,9 +132,7 @@ namespace System.Windows.Media.Animation
                 var name = part.Contains('.') ? part.Substring(part.LastIndexOf('.') + 1) : part;
                 var typeName = part.Contains('.') ? part.Substring(0, part.LastIndexOf('.')) : null;
                 dp = DependencyProperty.FromName(owner.GetType(), name);
-                if (dp == null && typeName != null)
-                    dp = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => { try { return a.GetTypes(); } catch { return Type.EmptyTypes; } })
-                        .Where(ty => ty.Name == typeName).Select(ty => DependencyProperty.FromName(ty, name)).FirstOrDefault(p => p != null);
+                if (dp == null && typeName != null) dp = PropertyOfTypeNamed(typeName, name);
                 if (dp == null) return false;
                 if (i < parts.Count - 1)
                 {
@@ -144,6 +142,21 @@ namespace System.Windows.Media.Animation
                 }
             }
             return dp != null;
+        }
+
+        static readonly Dictionary<(string, string), DependencyProperty> propertiesByTypeName = new Dictionary<(string, string), DependencyProperty>();
+
+        /// <summary>A property of a type known only by its short name, as a path names it ("(Canvas.Left)"); found once, then remembered.</summary>
+        static DependencyProperty PropertyOfTypeNamed(string typeName, string name)
+        {
+            lock (propertiesByTypeName)
+            {
+                if (propertiesByTypeName.TryGetValue((typeName, name), out var known)) return known;
+                var dp = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => { try { return a.GetTypes(); } catch { return Type.EmptyTypes; } })
+                    .Where(ty => ty.Name == typeName).Select(ty => DependencyProperty.FromName(ty, name)).FirstOrDefault(p => p != null);
+                if (dp != null) propertiesByTypeName[(typeName, name)] = dp;
+                return dp;
+            }
         }
 
         public void Stop()
