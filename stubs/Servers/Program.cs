@@ -1,8 +1,7 @@
 // Starts the stand-in servers on the ports of the app's ServerSettings.json, until Ctrl+C or the process is ended.
 using System;
-using System.IO;
-using System.Text.Json;
 using System.Threading;
+using OpenSilver.Samples.Showcase;
 
 namespace Servers
 {
@@ -10,9 +9,8 @@ namespace Servers
     {
         public static void Main()
         {
-            using var doc = JsonDocument.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "ServerSettings.json")));
-            int soapPort = doc.RootElement.GetProperty("SoapToDoServicePort").GetInt32();
-            int echoPort = doc.RootElement.GetProperty("WebSocketEchoPort").GetInt32();
+            int soapPort = ServerSettings.SoapToDoServicePort;
+            int echoPort = ServerSettings.WebSocketEchoPort;
             using var soap = new ToDoSoapServer(soapPort);
             using var echo = new EchoWebSocketServer(echoPort);
             soap.Start();

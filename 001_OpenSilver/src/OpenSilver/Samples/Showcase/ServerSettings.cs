@@ -8,17 +8,17 @@ namespace OpenSilver.Samples.Showcase
     /// Where the Client_Server demos find their servers: ServerSettings.json beside the app (the
     /// stand-in servers read the same file), on this machine.
     /// </summary>
-    public static class ServerSettings
+    internal static class ServerSettings
     {
-        static JsonElement Read()
+        static readonly Lazy<JsonElement> settings = new Lazy<JsonElement>(() =>
         {
             using (var doc = JsonDocument.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "ServerSettings.json"))))
                 return doc.RootElement.Clone();
-        }
+        });
 
-        public static int SoapToDoServicePort => Read().GetProperty("SoapToDoServicePort").GetInt32();
+        public static int SoapToDoServicePort => settings.Value.GetProperty("SoapToDoServicePort").GetInt32();
 
-        public static int WebSocketEchoPort => Read().GetProperty("WebSocketEchoPort").GetInt32();
+        public static int WebSocketEchoPort => settings.Value.GetProperty("WebSocketEchoPort").GetInt32();
 
         public static Uri SoapToDoServiceAddress => new Uri("http://127.0.0.1:" + SoapToDoServicePort + "/ToDoService.svc");
 
