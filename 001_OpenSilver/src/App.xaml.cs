@@ -7,7 +7,7 @@ namespace OpenSilver.Samples.Showcase
         public App()
         {
             this.InitializeComponent();
-            Window.Current.Content = new Welcome();
+            Window.Current.Content = new MainPage();
         }
     }
 }

@@ -80,6 +80,7 @@ namespace Host
                 case "type":
                     {
                         var (name, text) = Split(rest);
+                        text = Unquote(text);
                         var target = Find(name);
                         if (target is TextBox tb) tb.Text = text;
                         else if (target is PasswordBox pb) pb.Password = text;
@@ -119,6 +120,8 @@ namespace Host
             var p = s.Split(' ', 2);
             return (p[0], p.Length > 1 ? p[1] : "");
         }
+
+        static string Unquote(string s) => s.Length > 1 && s.StartsWith("\"") && s.EndsWith("\"") ? s.Substring(1, s.Length - 2) : s;
 
         /// <summary>Shows any page or control by class name, as the browser's address does.</summary>
         static void Open(string line)
@@ -163,6 +166,7 @@ namespace Host
         /// <summary>An element by x:Name, else a button, menu item or text showing that text, else the first of that type.</summary>
         static DependencyObject Find(string key)
         {
+            key = Unquote(key);
             var all = All().ToList();
             var byName = all.OfType<FrameworkElement>().FirstOrDefault(e => e.Name == key);
             if (byName != null) return byName;

@@ -27,6 +27,16 @@ public class AppDictionaryTests
     }
 
     [Fact]
+    public void AppShowsMainPageWhoseMenuShowsEachPageStartingOnWelcome()
+    {
+        TestApp.Start();
+        var main = Assert.IsType<OpenSilver.Samples.Showcase.MainPage>(TestApp.StartPage);
+        Assert.IsType<OpenSilver.Samples.Showcase.Welcome>(main.PageContainer.Content);
+        TestApp.Click(main, "XAML Features");
+        Assert.IsType<OpenSilver.Samples.Showcase.Xaml_Features>(main.PageContainer.Content);
+    }
+
+    [Fact]
     public void XamlCheckBoxStyleBuildsItsTemplateAndFollowsChecking()
     {
         var box = new CheckBox();

@@ -17,6 +17,7 @@ namespace Showcase.Tests
     {
         static bool started;
         public static readonly List<string> Messages = new List<string>();
+        public static UIElement StartPage;
 
         public static void Start()
         {
@@ -25,6 +26,7 @@ namespace Showcase.Tests
             MessageBox.Shown += Messages.Add;
             new OpenSilver.Samples.Showcase.App();
             Pump();
+            StartPage = Window.Current.Content;
         }
 
         public static T Open<T>() where T : UIElement, new()
