@@ -1,5 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
 using System.Windows.Markup;
 using System.Windows.Media;
 using MaterialDesign_Styles_Kit;
@@ -43,6 +44,15 @@ public class AppDictionaryTests
         Assert.Equal(8, buttons.Count);
         Assert.Null(((Border)Templated("MaterialDesign_Button_Style_NoDropShadow", new Button()).FindName("InnerBorder")).Effect);
         Assert.NotNull(((Border)Templated("MaterialDesign_Button_Style", new Button()).FindName("InnerBorder")).Effect);
+    }
+
+    [Fact]
+    public void ToggleButtonStyleCheckedGivesInnerBorderTheAccentOfItsBackground()
+    {
+        var toggle = new ToggleButton { Background = new SolidColorBrush(Color.FromArgb(255, 100, 200, 50)) };
+        var scope = Templated("MaterialDesign_ToggleButton_Style", toggle);
+        toggle.PerformClick();
+        Assert.Equal(Color.FromArgb(255, 80, 160, 40), ((SolidColorBrush)((Border)scope.FindName("InnerBorder")).Background).Color);
     }
 
     [Fact]

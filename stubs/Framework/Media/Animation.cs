@@ -213,7 +213,13 @@ namespace System.Windows.Media.Animation
     {
         public ObjectKeyFrameCollection KeyFrames { get; } = new ObjectKeyFrameCollection();
         internal override object FinalValue(object baseValue)
-            => KeyFrames.Count == 0 ? baseValue : KeyFrames.OrderBy(k => k.KeyTime.TimeSpan).Last().Value;
+        {
+            if (KeyFrames.Count == 0) return baseValue;
+            var last = KeyFrames.OrderBy(k => k.KeyTime.TimeSpan).Last();
+            // A key frame made in a template's code finds its templated parent through the animation that the template is tied to.
+            if (last.TemplateOwner == null && TemplateOwner != null) { last.TemplateOwner = TemplateOwner; Data.BindingExpression.RetryPending(); }
+            return last.Value;
+        }
     }
 
     public abstract partial class DoubleKeyFrame : DependencyObject

@@ -63,7 +63,7 @@ namespace OpenSilver.Internal.Xaml
 
         public static void XamlContext_SetAnimationContext(XamlContext context, object timeline)
         {
-            if (timeline is Timeline t) t.NameScope = context.NameScope;
+            if (timeline is Timeline t) { t.NameScope = context.NameScope; t.TemplateOwner = context.TemplateOwner; }
         }
 
         public static void XamlContext_SetConnectionId(XamlContext context, int connectionId, object target)
