@@ -56,6 +56,13 @@ public class AppDictionaryTests
     }
 
     [Fact]
+    public void TabItemStyleShowsItsHeader()
+    {
+        var scope = Templated("MaterialDesign_TabItem_Style", new TabItem { Header = "Tab 1" });
+        Assert.Equal("Tab 1", ((ContentControl)scope.FindName("HeaderTopUnselected")).Content);
+    }
+
+    [Fact]
     public void HeaderControlStyleShowsItsContent()
     {
         var scope = Templated("HeaderControl_Style", new ContentControl { Content = "Border" });

@@ -1,6 +1,7 @@
 // Stand-in for the UI framework's TabControl, TabItem and TabPanel: the tab headers stand in the
-// template's TabPanelTop, the selected tab's content in its ContentTop; selecting a tab (by index,
-// item, IsSelected or a click on its header) shows its content.
+// template's TabPanelTop, the selected tab's content in its ContentTop; a tab's Header shows in its
+// template's HeaderTopSelected or HeaderTopUnselected; selecting a tab (by index, item, IsSelected
+// or a click on its header) shows its content.
 using System.Linq;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;
@@ -67,7 +68,7 @@ namespace System.Windows.Controls
 
     public partial class TabItem : ContentControl
     {
-        public static readonly DependencyProperty HeaderProperty = DependencyProperty.Register("Header", typeof(object), typeof(TabItem), null);
+        public static readonly DependencyProperty HeaderProperty = DependencyProperty.Register("Header", typeof(object), typeof(TabItem), new PropertyMetadata(null, (d, e) => ((TabItem)d).UpdatePlacement()));
         public static readonly DependencyProperty IsSelectedProperty = DependencyProperty.Register("IsSelected", typeof(bool), typeof(TabItem), new PropertyMetadata(false, (d, e) => ((TabItem)d).OnIsSelectedChanged((bool)e.NewValue)));
 
         public object Header { get => GetValue(HeaderProperty); set => SetValue(HeaderProperty, value); }
@@ -92,6 +93,8 @@ namespace System.Windows.Controls
         {
             if (GetTemplateChild("TemplateTopSelected") is UIElement s) s.Visibility = IsSelected ? Visibility.Visible : Visibility.Collapsed;
             if (GetTemplateChild("TemplateTopUnselected") is UIElement u) u.Visibility = IsSelected ? Visibility.Collapsed : Visibility.Visible;
+            if (GetTemplateChild("HeaderTopSelected") is ContentControl hs) hs.Content = IsSelected ? Header : null;
+            if (GetTemplateChild("HeaderTopUnselected") is ContentControl hu) hu.Content = IsSelected ? null : Header;
         }
 
         public override void OnApplyTemplate()
