@@ -2,6 +2,8 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
+using System.Windows.Input;
+using System.Windows.Markup;
 using System.Windows.Media;
 using OpenSilver.Internal.Xaml;
 using Xunit;
@@ -29,6 +31,23 @@ namespace Showcase.Tests
             var root = (FrameworkElement)VisualTreeHelper.GetChild(control, 0);
             foreach (var part in parts.Split(','))
                 Assert.NotNull(root.FindName(part));
+        }
+
+        [Theory]
+        [InlineData("Showcase/Samples/XAML_Controls/ComboBox/Styles/DefaultComboBoxStyle.xaml", "DefaultComboBoxStyle")]
+        [InlineData("Other/MaterialDesign_Styles_Kit/MaterialDesign_ComboBox_Styles.xaml", "MaterialDesign_ComboBox_Style")]
+        public void ComboBoxStyleShowsItsSelectedItemAndOpensItsDropDown(string path, string key)
+        {
+            TestApp.Start();
+            var combo = new ComboBox { ItemsSource = new[] { "Mercury", "Venus" }, SelectedIndex = 1 };
+            combo.Style = (Style)((ResourceDictionary)XamlComponents.Create("/OpenSilver.Samples.Showcase;component/" + path))[key];
+            combo.ApplyTemplate();
+            var scope = NameScope.GetNameScope((FrameworkElement)VisualTreeHelper.GetChild(combo, 0));
+            Assert.Equal("Venus", ((ContentPresenter)scope.FindName("ContentPresenter")).Content);
+            if (scope.FindName("DropDownToggle") is ToggleButton toggle) toggle.PerformClick();
+            else ((UIElement)scope.FindName("DropDownGlyph")).RaiseEvent("MouseLeftButtonDown", new MouseButtonEventArgs());
+            Assert.True(scope.FindName("Popup") is Popup popup ? popup.IsOpen : ((UIElement)scope.FindName("DropDownBorder")).Visibility == Visibility.Visible);
+            combo.IsDropDownOpen = false;
         }
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for the UI framework's items controls: Items or ItemsSource, containers made per item
-// (with ItemTemplate or DisplayMemberPath) in the items panel, selection; tooltips and scrolling.
+// (with ItemTemplate or DisplayMemberPath) in the items panel, selection; a ComboBox shows its
+// selected item and opens its drop-down in its template's parts; tooltips and scrolling.
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -196,7 +197,31 @@ namespace System.Windows.Controls
         public double MaxDropDownHeight { get => (double)GetValue(MaxDropDownHeightProperty); set => SetValue(MaxDropDownHeightProperty, value); }
         public event EventHandler DropDownOpened;
         public event EventHandler DropDownClosed;
-        void OnDropDownChanged(bool open) { if (open) DropDownOpened?.Invoke(this, EventArgs.Empty); else DropDownClosed?.Invoke(this, EventArgs.Empty); }
+        Popup popup;
+        ToggleButton toggle;
+        UIElement dropDownBorder;
+
+        /// <summary>The template's parts: the selected item in ContentPresenter; the drop-down (Popup or DropDownBorder) opened by DropDownToggle or a press on the box.</summary>
+        public override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+            (GetTemplateChild("ContentPresenter") as ContentPresenter)?.SetExpression(ContentPresenter.ContentProperty, new TemplateBindingExpression(this, SelectedItemProperty));
+            popup = GetTemplateChild("Popup") as Popup;
+            dropDownBorder = GetTemplateChild("DropDownBorder") as UIElement;
+            toggle = GetTemplateChild("DropDownToggle") as ToggleButton;
+            if (toggle != null) toggle.Click += (s, e) => IsDropDownOpen = ((ToggleButton)s).IsChecked == true;
+        }
+
+        protected override void OnMouseLeftButtonDown(Input.MouseButtonEventArgs e) { IsDropDownOpen = !IsDropDownOpen; }
+
+        void OnDropDownChanged(bool open)
+        {
+            if (popup != null) popup.IsOpen = open;
+            if (toggle != null) toggle.IsChecked = open;
+            if (dropDownBorder != null) dropDownBorder.Visibility = open ? Visibility.Visible : Visibility.Collapsed;
+            if (open) DropDownOpened?.Invoke(this, EventArgs.Empty); else DropDownClosed?.Invoke(this, EventArgs.Empty);
+        }
+
         protected override bool IsItemItsOwnContainerOverride(object item) => item is ComboBoxItem;
         protected override DependencyObject GetContainerForItemOverride() => new ComboBoxItem();
         public object SelectionBoxItem => SelectedItem;
