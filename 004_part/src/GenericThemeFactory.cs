@@ -109,7 +109,7 @@ public sealed partial class ǀǀOpensilverǀǀControlsǀǀLayoutǀǀToolkitǀǀC
         BindToOwner(expanderButton, FrameworkElement.StyleProperty, templateOwner, "AccordionButtonStyle");
         BindToOwner(expanderButton, ContentControl.ContentProperty, templateOwner, "Header");
         BindToOwner(expanderButton, ContentControl.ContentTemplateProperty, templateOwner, "HeaderTemplate");
-        BindToOwner(expanderButton, ToggleButton.IsCheckedProperty, templateOwner, "IsSelected");
+        expanderButton.SetBinding(ToggleButton.IsCheckedProperty, new Binding("IsSelected") { Source = templateOwner, Mode = BindingMode.TwoWay });
         BindToOwner(expanderButton, Control.FontFamilyProperty, templateOwner, "FontFamily");
         BindToOwner(expanderButton, Control.FontSizeProperty, templateOwner, "FontSize");
         BindToOwner(expanderButton, Control.FontStretchProperty, templateOwner, "FontStretch");

@@ -49,6 +49,23 @@ namespace Showcase.Tests
         }
 
         [Fact]
+        public void AccordionExpandsTheItemWhoseHeaderIsClickedAndCollapsesTheOther()
+        {
+            var accordion = Show<Accordion>();
+            var first = new AccordionItem { Header = "First", Content = "1", IsSelected = true };
+            var second = new AccordionItem { Header = "Second", Content = "2" };
+            accordion.Items.Add(first);
+            accordion.Items.Add(second);
+            Assert.Equal(Visibility.Collapsed, TestApp.Find<ExpandableContentControl>(second, "ExpandSite").Visibility);
+
+            TestApp.Click(accordion, "Second");
+            Assert.True(second.IsSelected);
+            Assert.False(first.IsSelected);
+            Assert.Equal(1d, TestApp.Find<ExpandableContentControl>(second, "ExpandSite").Percentage);
+            Assert.Equal(Visibility.Collapsed, TestApp.Find<ExpandableContentControl>(first, "ExpandSite").Visibility);
+        }
+
+        [Fact]
         public void ExpandableContentControlHasItsContentSite()
         {
             var control = Show<ExpandableContentControl>();
@@ -57,7 +74,16 @@ namespace Showcase.Tests
         }
 
         [Fact]
-        public void TransitioningContentControlHasBothPresentationSites()
-            => AssertParts(Show<TransitioningContentControl>(), "PreviousContentPresentationSite", "CurrentContentPresentationSite");
+        public void TransitioningContentControlShowsNewContentWithTheOldInThePreviousSite()
+        {
+            var control = Show<TransitioningContentControl>();
+            control.Content = "A";
+            var current = TestApp.Find<ContentPresenter>(control, "CurrentContentPresentationSite");
+            Assert.Equal("A", current.Content);
+
+            control.Content = "B";
+            Assert.Equal("B", current.Content);
+            Assert.Equal("A", TestApp.Find<ContentPresenter>(control, "PreviousContentPresentationSite").Content);
+        }
     }
 }

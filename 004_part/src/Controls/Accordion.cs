@@ -1,5 +1,7 @@
 // The Layout toolkit's Accordion, as far as its theme needs it: the theme's style gives its
-// template (frame + items presenter) and its items panel.
+// template (frame + items presenter) and its items panel. It keeps one item selected at a time.
+using System.Linq;
+
 namespace System.Windows.Controls
 {
     /// <summary>
@@ -10,6 +12,12 @@ namespace System.Windows.Controls
         public Accordion()
         {
             DefaultStyleKey = typeof(Accordion);
+        }
+
+        internal void OnItemSelected(AccordionItem selected)
+        {
+            foreach (var item in Items.OfType<AccordionItem>())
+                if (item != selected) item.IsSelected = false;
         }
     }
 }

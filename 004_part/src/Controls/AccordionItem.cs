@@ -1,5 +1,5 @@
 // The Layout toolkit's AccordionItem, as far as its theme needs it: the properties its template
-// (GenericThemeFactory) binds by name.
+// (GenericThemeFactory) binds by name, and its ExpansionStates: Expanded when selected, else Collapsed.
 namespace System.Windows.Controls
 {
     /// <summary>
@@ -20,7 +20,7 @@ namespace System.Windows.Controls
     {
         public static readonly DependencyProperty HeaderProperty = DependencyProperty.Register("Header", typeof(object), typeof(AccordionItem), null);
         public static readonly DependencyProperty HeaderTemplateProperty = DependencyProperty.Register("HeaderTemplate", typeof(DataTemplate), typeof(AccordionItem), null);
-        public static readonly DependencyProperty IsSelectedProperty = DependencyProperty.Register("IsSelected", typeof(bool), typeof(AccordionItem), null);
+        public static readonly DependencyProperty IsSelectedProperty = DependencyProperty.Register("IsSelected", typeof(bool), typeof(AccordionItem), new PropertyMetadata(false, (d, e) => ((AccordionItem)d).OnIsSelectedChanged()));
         public static readonly DependencyProperty ExpandDirectionProperty = DependencyProperty.Register("ExpandDirection", typeof(ExpandDirection), typeof(AccordionItem), null);
         public static readonly DependencyProperty AccordionButtonStyleProperty = DependencyProperty.Register("AccordionButtonStyle", typeof(Style), typeof(AccordionItem), null);
         public static readonly DependencyProperty ExpandableContentControlStyleProperty = DependencyProperty.Register("ExpandableContentControlStyle", typeof(Style), typeof(AccordionItem), null);
@@ -36,5 +36,23 @@ namespace System.Windows.Controls
         public ExpandDirection ExpandDirection { get => (ExpandDirection)GetValue(ExpandDirectionProperty); set => SetValue(ExpandDirectionProperty, value); }
         public Style AccordionButtonStyle { get => (Style)GetValue(AccordionButtonStyleProperty); set => SetValue(AccordionButtonStyleProperty, value); }
         public Style ExpandableContentControlStyle { get => (Style)GetValue(ExpandableContentControlStyleProperty); set => SetValue(ExpandableContentControlStyleProperty, value); }
+
+        public override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+            UpdateExpansionState();
+        }
+
+        // The header button toggles IsSelected (its binding is two-way); the Accordion then unselects the others.
+        void OnIsSelectedChanged()
+        {
+            UpdateExpansionState();
+            if (IsSelected && ItemsControl.ItemsControlFromItemContainer(this) is Accordion accordion) accordion.OnItemSelected(this);
+        }
+
+        void UpdateExpansionState()
+        {
+            VisualStateManager.GoToState(this, IsSelected ? "Expanded" : "Collapsed", false);
+        }
     }
 }
