@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Data;
 using System.Windows.Media;
 using Xunit;
 
@@ -32,6 +33,26 @@ public class Part003Tests
         var shown = (FrameworkElement)header.ContentTemplate.LoadContent();
         shown.DataContext = header.Content;
         Assert.Equal("2 Errors", Texts(shown));
+    }
+
+    [Fact]
+    public void ValidationSummaryListsTheBindingErrorsBesideItThenEmpties()
+    {
+        var box = new TextBox();
+        box.SetBinding(TextBox.TextProperty, new Binding("Width") { Source = new Border(), Mode = BindingMode.TwoWay, ValidatesOnExceptions = true, NotifyOnValidationError = true });
+        var summary = new ValidationSummary();
+        Window.Current.Content = new StackPanel { Children = { box, summary } };
+        var content = Part<Border>(summary, "Content");
+
+        box.Text = "wide";
+        var error = Assert.Single(summary.Errors);
+        Assert.Contains("wide", error.Message);
+        Assert.Same(summary.Errors, Part<ListBox>(summary, "SummaryListBox").ItemsSource);
+        Assert.Equal(Visibility.Visible, content.Visibility);
+
+        box.Text = "60";
+        Assert.Empty(summary.Errors);
+        Assert.Equal(Visibility.Collapsed, content.Visibility);
     }
 
     [Fact]
