@@ -16,7 +16,7 @@ namespace Host
 {
     public static class Program
     {
-        const string Help = "commands: open <Class> [<dictionary component path> [<style key>]] | click <name or text> | rightclick <name or text> | type <name> <text> | select <name> <index> | check <name> | raise <name> <event> [arg] | resize <w> <h> | wait <ms> | tree | quit";
+        const string Help = "commands: open <Class or file.xaml> [<dictionary component path> [<style key>]] | click <name or text> | rightclick <name or text> | type <name> <text> | select <name> <index> | check <name> | raise <name> <event> [arg] | resize <w> <h> | wait <ms> | tree | quit";
 
         public static int Main(string[] args)
         {
@@ -120,17 +120,19 @@ namespace Host
             return (p[0], p.Length > 1 ? p[1] : "");
         }
 
-        /// <summary>Shows any page or control by class name, as the browser's address does.</summary>
+        /// <summary>Shows any page or control by class name, or a .xaml file, as the browser's address does.</summary>
         static void Open(string line)
         {
             var words = line.Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
             var className = words[0];
             OpenSilver.Internal.Xaml.XamlComponents.LoadAppAssemblies();
-            var type = AppDomain.CurrentDomain.GetAssemblies()
+            // A loose .xaml file (e.g. a library's example) is built as it stands.
+            var loose = className.EndsWith(".xaml") ? (UIElement)OpenSilver.Internal.Xaml.XamlLoader.Load(System.IO.File.ReadAllText(className)) : null;
+            var type = loose?.GetType() ?? AppDomain.CurrentDomain.GetAssemblies()
                 .SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); } })
                 .FirstOrDefault(t => (t.Name == className || t.FullName == className) && typeof(UIElement).IsAssignableFrom(t) && !t.IsAbstract)
                 ?? throw new ArgumentException("No page or control named " + className);
-            var element = (UIElement)Activator.CreateInstance(type);
+            var element = loose ?? (UIElement)Activator.CreateInstance(type);
             if (words.Length > 1 && element is FrameworkElement styled)
             {
                 // A style from a dictionary by its component path: the one keyed by the given key, else by the type.

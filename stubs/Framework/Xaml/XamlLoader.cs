@@ -38,6 +38,14 @@ namespace OpenSilver.Internal.Xaml
             finally { RuntimeHelpers.EndLoad(context); }
         }
 
+        /// <summary>Builds the tree of loose XAML text (no x:Class): its root element's type is created.</summary>
+        public static object Load(string xaml)
+        {
+            var context = RuntimeHelpers.Create_XamlContext();
+            try { return new Reader(context, null).Build(XDocument.Parse(xaml).Root, null, null); }
+            finally { RuntimeHelpers.EndLoad(context); }
+        }
+
         sealed class Reader
         {
             readonly XamlContext context;
