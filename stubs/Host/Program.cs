@@ -21,6 +21,8 @@ namespace Host
         public static int Main(string[] args)
         {
             MessageBox.Shown += text => Console.WriteLine("[MessageBox] " + text);
+            Clipboard.TextSet += text => Console.WriteLine("[Clipboard] " + text);
+            System.Windows.Printing.PrintDocument.Printed += (name, page) => { Console.WriteLine("[Print] " + name); Print(page, 1); };
             System.Diagnostics.Trace.Listeners.Add(new System.Diagnostics.TextWriterTraceListener(Console.Out));
             System.Windows.Browser.HtmlPage.Navigated += (uri, target) => Console.WriteLine("[Navigate] " + uri + " (" + target + ")");
             try
@@ -168,8 +170,10 @@ namespace Host
             if (byName != null) return byName;
             foreach (var root in Roots().OfType<FrameworkElement>())
                 if (root.FindName(key) is DependencyObject named) return named;
-            var byText = all.OfType<FrameworkElement>().FirstOrDefault(e => Text(e)?.Trim().Equals(key, StringComparison.OrdinalIgnoreCase) == true && (e is ButtonBase || e.GetType().GetMethod("PerformClick", Type.EmptyTypes) != null))
-                ?? all.OfType<FrameworkElement>().FirstOrDefault(e => Text(e)?.Trim().Equals(key, StringComparison.OrdinalIgnoreCase) == true);
+            // A text of several lines is given on one line: "Deserialize (dynamic)".
+            bool Shows(FrameworkElement e) => Text(e)?.Replace('\n', ' ').Trim().Equals(key, StringComparison.OrdinalIgnoreCase) == true;
+            var byText = all.OfType<FrameworkElement>().FirstOrDefault(e => Shows(e) && (e is ButtonBase || e.GetType().GetMethod("PerformClick", Type.EmptyTypes) != null))
+                ?? all.OfType<FrameworkElement>().FirstOrDefault(Shows);
             if (byText != null) return byText;
             // An element with no name nor text, by its type (e.g. "Rectangle").
             var byType = all.OfType<FrameworkElement>().FirstOrDefault(e => e.GetType().Name == key);
@@ -189,6 +193,12 @@ namespace Host
 
         static void Click(DependencyObject target)
         {
+            // A modal window covers the page behind it: only clicks inside it get through.
+            if (ChildWindow.OpenWindows.LastOrDefault(w => w.IsModal) is ChildWindow modal && !Walk(modal).Contains(target))
+            {
+                Console.WriteLine("[Refused] the modal window \"" + modal.Title + "\" is open: close it first");
+                return;
+            }
             for (var d = target; d != null; d = VisualTreeHelper.GetParent(d) ?? (d as FrameworkElement)?.Parent)
             {
                 if (d is ButtonBase b) { b.PerformClick(); return; }
@@ -260,6 +270,9 @@ namespace Host
                 _ => null,
             };
             if (!string.IsNullOrEmpty(text)) line += " \"" + text.Replace("\n", "\\n") + "\"";
+            if (d is Border b && b.Background is SolidColorBrush brush) line += " Background=" + brush.Color;
+            if (d is UIElement el && OpenSilver.Interop.GetDiv(el) is DotNetForHtml5.INTERNAL_HtmlDomElementReference div)
+                foreach (var attribute in div.Attributes) line += " " + attribute.Key + "=\"" + attribute.Value + "\"";
             if (d is ToggleButton tb) line += " IsChecked=" + (tb.IsChecked?.ToString() ?? "null");
             if (d is Selector s) line += " SelectedIndex=" + s.SelectedIndex;
             if (d is RangeBase r) line += " Value=" + r.Value.ToString(CultureInfo.InvariantCulture);

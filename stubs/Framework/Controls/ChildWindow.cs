@@ -2,6 +2,8 @@
 // Show() opens it: its tree loads and it joins OpenWindows, where the host finds it. Close(),
 // setting DialogResult, or its template's CloseButton closes it and raises Closed. Its default look,
 // which the ChildWindow cards' windows rely on: a title bar with its CloseButton above the content.
+// IsModal (default true): a modal window leaves the page behind it unusable while it is open (the host
+// refuses clicks outside it); a non-modal one doesn't.
 using System.Collections.Generic;
 using System.Windows.Controls.Primitives;
 using System.Windows.Media;
@@ -24,6 +26,8 @@ namespace System.Windows.Controls
         public static IReadOnlyList<ChildWindow> OpenWindows => open;
 
         public bool IsOpen { get; private set; }
+
+        public bool IsModal { get; set; } = true;
 
         bool? dialogResult;
 
