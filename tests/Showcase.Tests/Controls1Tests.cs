@@ -26,19 +26,25 @@ public class Controls1Tests
     }
 
     [Fact]
-    public void ViewSourceShowsTheCardsXamlPath()
+    public void EveryCardsViewSourceShowsItsOwnXaml()
     {
-        TestApp.Click(TestApp.Open<Grid_Demo>(), "VIEW SOURCE...");
-        Assert.Equal(@"OpenSilver.Samples.Showcase\OpenSilver\Samples\Showcase\Grid_Demo.xaml", Assert.Single(TestApp.Messages));
-    }
-
-    [Fact]
-    public void ViewSourceWithoutHandlerStaysInert()
-    {
-        var card = TestApp.Open<StackPanel_Demo>();
-        Assert.Equal(6, All<Border>(All<StackPanel>(card)[0]).Length);
-        TestApp.Click(card, "VIEW SOURCE...");
-        Assert.Empty(TestApp.Messages);
+        // File_Open's button shows its file (JOBS) and REST's is its own issue's.
+        var shown = new System.Collections.Generic.List<string>();
+        void Check<T>() where T : UIElement, new()
+        {
+            foreach (var card in All<UserControl>(TestApp.Open<T>()).Where(c => c.GetType().Name.EndsWith("_Demo") && !(c is File_Open_Demo || c is REST_WebClient_Demo)))
+            {
+                var button = All<ButtonBase>(card).FirstOrDefault(b => (b.Content as string ?? (b.Content as TextBlock)?.Text) == "VIEW SOURCE...");
+                if (button == null) continue;
+                TestApp.Messages.Clear();
+                button.PerformClick();
+                Assert.Equal(card.XamlSourcePath, Assert.Single(TestApp.Messages));
+                shown.Add(card.XamlSourcePath);
+            }
+        }
+        Check<Xaml_Controls>(); Check<Xaml_Features>(); Check<Net_Framework>(); Check<Interop_Samples>(); Check<Client_Server>(); Check<Performance>();
+        Assert.Equal(83, shown.Distinct().Count(p => p.EndsWith(".xaml")));
+        Assert.Contains(@"OpenSilver.Samples.Showcase\OpenSilver\Samples\Showcase\Grid_Demo.xaml", shown);
     }
 
     [Fact]

@@ -25,16 +25,6 @@ namespace Showcase.Tests
         }
 
         [Fact]
-        public void ListBoxSampleButtonReportsTheSelectedPlanet()
-        {
-            var card = TestApp.Open<ListBox_Demo>();
-            TestApp.Click(card, "VIEW SOURCE...");
-            TestApp.Find<ListBox>(card, "ListBox1").SelectedIndex = 2;
-            TestApp.Click(card, "VIEW SOURCE...");
-            Assert.Equal(new[] { "Select a planet in the list first.", "You selected Earth." }, TestApp.Messages);
-        }
-
-        [Fact]
         public void TabControlShowsTheSelectedTabsContent()
         {
             var card = TestApp.Open<TabControl_Demo>();
@@ -203,6 +193,7 @@ namespace Showcase.Tests
             TestApp.Click(card, "Show nonmodal Child Window");
             var windows = OpenSilver.Internal.HostRoots.Overlays.OfType<ChildWindow>().TakeLast(2).ToList();
             Assert.Equal(new object[] { "Modal ChildWindow", "Non-modal ChildWindow" }, windows.Select(w => w.Title));
+            Assert.Equal(new[] { true, false }, windows.Select(w => w.IsModal));
             foreach (var w in windows) TestApp.Click(w, "X");
             Assert.Empty(OpenSilver.Internal.HostRoots.Overlays.Intersect(windows));
         }

@@ -71,17 +71,74 @@ namespace Showcase.Tests
         }
 
         [Fact]
-        public void Cards_without_handlers_show_their_content()
+        public void Console_and_RESX_cards_are_under_construction()
         {
-            Assert.NotNull(TestApp.ButtonShowing(TestApp.Open<HtmlPage_Demo>(), "Get Current URL"));
-            Assert.NotNull(TestApp.ButtonShowing(TestApp.Open<IsolatedStorageFile_Demo>(), "Load File"));
-            Assert.NotNull(TestApp.ButtonShowing(TestApp.Open<Linq_Demo>(), "Click to Test Linq"));
-            Assert.NotNull(TestApp.ButtonShowing(TestApp.Open<JSON_Serializer_Demo>(), "Serialize"));
             Assert.Contains(TestApp.Tree(TestApp.Open<Console_Demo>()), d => (d as TextBlock)?.Text == "(Demo under construction)");
             Assert.Contains(TestApp.Tree(TestApp.Open<RESX_Demo>()), d => (d as TextBlock)?.Text == "(Demo under construction)");
-            Assert.NotNull(TestApp.Find<TextBox>(TestApp.Open<Clipboard_SetText_Demo>(), "ClipboardTextBox"));
-            var invoice = TestApp.Tree(TestApp.Open<Printing_Demo>()).OfType<Invoice>().Single();
-            Assert.Contains(TestApp.Tree(invoice), d => (d as TextBlock)?.Text == "INVOICE");
+        }
+
+        [Fact]
+        public void HtmlPage_shows_the_address_the_machine_sets()
+        {
+            Environment.SetEnvironmentVariable("SHOWCASE_PAGE_ADDRESS", "http://127.0.0.1:8080/showcase/");
+            TestApp.Click(TestApp.Open<HtmlPage_Demo>(), "Get Current URL");
+            Assert.Equal("http://127.0.0.1:8080/showcase/", TestApp.Messages.Single());
+        }
+
+        [Fact]
+        public void IsolatedStorageFile_saves_the_text_and_loads_it_into_a_new_card()
+        {
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Directory.CreateTempSubdirectory().FullName);
+            var card = TestApp.Open<IsolatedStorageFile_Demo>();
+            TestApp.Find<TextBox>(card, "TextBoxFileStorageDemo").Text = "kept in a file";
+            TestApp.Click(card, "Save File");
+            card = TestApp.Open<IsolatedStorageFile_Demo>();
+            TestApp.Click(card, "Load File");
+            Assert.Equal("kept in a file", TestApp.Find<TextBox>(card, "TextBoxFileStorageDemo").Text);
+        }
+
+        [Fact]
+        public void Linq_lists_the_planets_over_10000_km()
+        {
+            TestApp.Click(TestApp.Open<Linq_Demo>(), "Click to Test Linq");
+            Assert.EndsWith(": Jupiter, Neptune, Saturn, Uranus", TestApp.Messages.Single());
+        }
+
+        [Fact]
+        public void JSON_serializes_and_deserializes_typed_and_untyped()
+        {
+            var card = TestApp.Open<JSON_Serializer_Demo>();
+            TestApp.Click(card, "Serialize");
+            TestApp.Click(card, "Deserialize\n(strongly-typed)");
+            TestApp.Click(card, "Deserialize\n(dynamic)");
+            Assert.Contains("\"Name\":\"Earth\"", TestApp.Messages[0]);
+            Assert.Equal("Planet (typed): Name = Mars, Radius = 3390", TestApp.Messages[1]);
+            Assert.Equal("JSON node (untyped): Name = Mars, Radius = 3390", TestApp.Messages[2]);
+        }
+
+        [Fact]
+        public void Clipboard_gets_the_typed_text()
+        {
+            string copied = null;
+            Action<string> copy = text => copied = text;
+            Clipboard.TextSet += copy;
+            var card = TestApp.Open<Clipboard_SetText_Demo>();
+            TestApp.Find<TextBox>(card, "ClipboardTextBox").Text = "to copy";
+            TestApp.Click(card, "Copy text.");
+            Clipboard.TextSet -= copy;
+            Assert.Equal("to copy", copied);
+        }
+
+        [Fact]
+        public void Printing_prints_the_invoice()
+        {
+            UIElement printed = null;
+            Action<string, UIElement> print = (name, page) => printed = page;
+            System.Windows.Printing.PrintDocument.Printed += print;
+            var card = TestApp.Open<Printing_Demo>();
+            TestApp.Click(card, "Click to print the invoice below");
+            System.Windows.Printing.PrintDocument.Printed -= print;
+            Assert.Same(TestApp.Tree(card).OfType<Invoice>().Single(), printed);
         }
 
         [Fact]

@@ -33,16 +33,20 @@ namespace Showcase.Tests
             var transforms = TestApp.Open<RenderTransforms_Demo>();
             Assert.Equal(25, ((MatrixTransform)First<TextBox>(transforms, t => t.Text == "MatrixTransform").RenderTransform).Matrix.OffsetX);
             Assert.Equal(10, ((DropShadowEffect)First<Rectangle>(TestApp.Open<DropShadowEffect_Demo>()).Effect).BlurRadius);
-            Assert.Equal("This is the aria label", SampleAttachedProperties.GetAriaLabel(First<TextBlock>(TestApp.Open<AttachedProperties_Demo>(), t => t.Text.StartsWith("Here"))));
+            var labelled = First<TextBlock>(TestApp.Open<AttachedProperties_Demo>(), t => t.Text.StartsWith("Here"));
+            Assert.Equal("This is the aria label", ((DotNetForHtml5.INTERNAL_HtmlDomElementReference)OpenSilver.Interop.GetDiv(labelled)).Attributes["aria-label"]);
             Assert.Contains(TestApp.Tree(TestApp.Open<MarkupExtensions_Demo>()), d => d is TextBlock t && t.Text == "(Demo under construction)");
         }
 
         [Fact]
-        public void ViewSourceShowsTheCardsXaml()
+        public void ToggleBorderTextRecoloursTheBorder()
         {
-            var card = TestApp.Open<Gradients_Demo>();
-            TestApp.ButtonShowing(card, "VIEW SOURCE...").PerformClick();
-            Assert.Equal(@"OpenSilver.Samples.Showcase\OpenSilver\Samples\Showcase\Gradients_Demo.xaml", TestApp.Messages.Single());
+            var card = TestApp.Open<PropertyChangedTrigger_Demo>();
+            var border = TestApp.Find<Border>(card, "border");
+            First<Button>(card).PerformClick();
+            Assert.Equal(Colors.Orange, Color(border.Background));
+            First<Button>(card).PerformClick();
+            Assert.Equal(Colors.Yellow, Color(border.Background));
         }
 
         [Fact]

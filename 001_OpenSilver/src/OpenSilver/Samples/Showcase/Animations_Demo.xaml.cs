@@ -24,5 +24,10 @@ namespace OpenSilver.Samples.Showcase
                 ButtonToStartAnimationOpen.Visibility = Visibility.Visible;
             };
         }
+
+        private void ButtonViewSource_Click(object sender, RoutedEventArgs e)
+        {
+            ViewSourceHelper.ShowSource(this);
+        }
     }
 }

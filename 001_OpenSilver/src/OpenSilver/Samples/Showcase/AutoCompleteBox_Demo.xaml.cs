@@ -1,3 +1,4 @@
+using System.Windows;
 using System.Windows.Controls;
 
 namespace OpenSilver.Samples.Showcase
@@ -9,6 +10,11 @@ namespace OpenSilver.Samples.Showcase
             // Loads the XAML card; until this runs, the autoCompleteBox field is null.
             this.InitializeComponent();
             autoCompleteBox.ItemsSource = new string[] { "Mercury", "Venus", "Earth", "Mars", "Jupiter", "Saturn", "Uranus", "Neptune" };
+        }
+
+        private void ButtonViewSource_Click(object sender, RoutedEventArgs e)
+        {
+            ViewSourceHelper.ShowSource(this);
         }
     }
 }

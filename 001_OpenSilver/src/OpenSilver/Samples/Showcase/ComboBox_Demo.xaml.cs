@@ -1,3 +1,4 @@
+using System.Windows;
 using System.Windows.Controls;
 
 namespace OpenSilver.Samples.Showcase
@@ -10,6 +11,11 @@ namespace OpenSilver.Samples.Showcase
 
             // The planets to pick from: the ComboBox shows their names and gives their picture to the Image.
             ComboBox1.ItemsSource = Planets.GetListOfPlanets();
+        }
+
+        private void ButtonViewSource_Click(object sender, RoutedEventArgs e)
+        {
+            ViewSourceHelper.ShowSource(this);
         }
     }
 }

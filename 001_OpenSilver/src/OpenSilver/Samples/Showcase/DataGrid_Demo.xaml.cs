@@ -1,3 +1,4 @@
+using System.Windows;
 using System.Windows.Controls;
 
 namespace OpenSilver.Samples.Showcase
@@ -8,6 +9,11 @@ namespace OpenSilver.Samples.Showcase
         {
             this.InitializeComponent();
             DataGrid1.ItemsSource = Planets.GetListOfPlanets();
+        }
+
+        private void ButtonViewSource_Click(object sender, RoutedEventArgs e)
+        {
+            ViewSourceHelper.ShowSource(this);
         }
     }
 }

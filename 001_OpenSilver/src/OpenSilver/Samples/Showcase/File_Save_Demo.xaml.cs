@@ -18,6 +18,11 @@ namespace OpenSilver.Samples.Showcase
             this.InitializeComponent();
         }
 
+        private void ButtonViewSource_Click(object sender, RoutedEventArgs e)
+        {
+            ViewSourceHelper.ShowSource(this);
+        }
+
         /// <summary>
         /// Handles the "Click to Save a File" button; each click builds a new FileInfo and passes
         /// it to SaveToMemory.

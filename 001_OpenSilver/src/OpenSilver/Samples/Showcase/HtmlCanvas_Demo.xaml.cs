@@ -26,6 +26,11 @@ namespace OpenSilver.Samples.Showcase
             Unloaded += (s, e) => _timer.Stop();
         }
 
+        private void ButtonViewSource_Click(object sender, RoutedEventArgs e)
+        {
+            ViewSourceHelper.ShowSource(this);
+        }
+
         void ComboBoxToChooseNumberOfSprites_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             var text = (string)((ComboBoxItem)ComboBoxToChooseNumberOfSprites.SelectedItem).Content;

@@ -1,3 +1,5 @@
+using System.Windows;
+using System.Windows.Browser;
 using System.Windows.Controls;
 
 namespace OpenSilver.Samples.Showcase
@@ -7,6 +9,16 @@ namespace OpenSilver.Samples.Showcase
         public HtmlPage_Demo()
         {
             this.InitializeComponent();
+        }
+
+        private void ButtonViewSource_Click(object sender, RoutedEventArgs e)
+        {
+            ViewSourceHelper.ShowSource(this);
+        }
+
+        private void ButtonGetCurrentURL_Click(object sender, RoutedEventArgs e)
+        {
+            MessageBox.Show(HtmlPage.Document.DocumentUri.ToString());
         }
     }
 }

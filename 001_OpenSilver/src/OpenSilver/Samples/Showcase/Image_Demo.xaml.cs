@@ -13,5 +13,10 @@ namespace OpenSilver.Samples.Showcase
             this.InitializeComponent();
 
         }
+
+        private void ButtonViewSource_Click(object sender, RoutedEventArgs e)
+        {
+            ViewSourceHelper.ShowSource(this);
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Interactivity;
@@ -12,6 +13,11 @@ namespace OpenSilver.Samples.Showcase
 
             // Lets the Click trigger's TestCommand binding resolve against this control.
             this.DataContext = this;
+        }
+
+        private void ButtonViewSource_Click(object sender, RoutedEventArgs e)
+        {
+            ViewSourceHelper.ShowSource(this);
         }
 
         public ICommand TestCommand { get; set; } = new DelegateCommand(DoSomething);

@@ -14,6 +14,11 @@ namespace OpenSilver.Samples.Showcase
             TextBoxInput.KeyDown += TextBoxInput_KeyDown;
         }
 
+        private void ButtonViewSource_Click(object sender, RoutedEventArgs e)
+        {
+            ViewSourceHelper.ShowSource(this);
+        }
+
         void TextBoxInput_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.Key == Key.Enter)

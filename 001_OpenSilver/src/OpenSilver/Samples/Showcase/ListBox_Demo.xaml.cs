@@ -18,10 +18,7 @@ namespace OpenSilver.Samples.Showcase
 
         void Button_Click_Sample(object sender, RoutedEventArgs e)
         {
-            if (ListBox1.SelectedItem is Planet planet)
-                MessageBox.Show("You selected " + planet.Name + ".");
-            else
-                MessageBox.Show("Select a planet in the list first.");
+            ViewSourceHelper.ShowSource(this);
         }
     }
 }

@@ -13,6 +13,11 @@ namespace OpenSilver.Samples.Showcase
         {
             this.InitializeComponent();
         }
+
+        private void ButtonViewSource_Click(object sender, RoutedEventArgs e)
+        {
+            ViewSourceHelper.ShowSource(this);
+        }
     }
 
     /// <summary>
@@ -33,7 +38,10 @@ namespace OpenSilver.Samples.Showcase
 
         // Using a DependencyProperty as the backing store for AriaLabel.  This enables animation, styling, binding, etc...
         public static readonly DependencyProperty AriaLabelProperty =
-            DependencyProperty.RegisterAttached("AriaLabel", typeof(string), typeof(AttachedPropertiesWithMethodToUpdateDom), new PropertyMetadata((o, e) =>
+            DependencyProperty.RegisterAttached("AriaLabel", typeof(string), typeof(AttachedPropertiesWithMethodToUpdateDom), new PropertyMetadata(SetAriaLabelOfDomElement));
+
+        /// <summary>Sets the aria-label attribute of the DOM element that renders the element (SampleAttachedProperties.AriaLabel also calls it).</summary>
+        internal static void SetAriaLabelOfDomElement(DependencyObject o, DependencyPropertyChangedEventArgs e)
              {
 #if OPENSILVER
                  // This bit of code is generic and used when the attached property is used on a textblock control
@@ -42,6 +50,6 @@ namespace OpenSilver.Samples.Showcase
                  if (e.NewValue != null)
                      Interop.ExecuteJavaScript(@"$0.setAttribute('aria-label', $1);", textBlockOrBlockDomElement, e.NewValue);
 #endif
-             }));
+             }
     }
 }

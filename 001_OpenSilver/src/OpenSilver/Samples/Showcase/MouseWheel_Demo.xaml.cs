@@ -22,6 +22,11 @@ namespace OpenSilver.Samples.Showcase
             this.ScrollBorder.MouseWheel += ScrollBorder_MouseWheel;
         }
 
+        private void ButtonViewSource_Click(object sender, System.Windows.RoutedEventArgs e)
+        {
+            ViewSourceHelper.ShowSource(this);
+        }
+
         int _scrollingDistance;
 
         void ScrollBorder_MouseWheel(object sender, System.Windows.Input.MouseWheelEventArgs e)

@@ -17,7 +17,7 @@ namespace OpenSilver.Samples.Showcase
 
         void ButtonShowNonModalChildWindow_Click(object sender, RoutedEventArgs e)
         {
-            new ChildWindow() { Title = "Non-modal ChildWindow", Content = new TextBlock() { Text = "This is a non-modal ChildWindow." } }.Show();
+            new ChildWindow() { Title = "Non-modal ChildWindow", Content = new TextBlock() { Text = "This is a non-modal ChildWindow." }, IsModal = false }.Show();
         }
 
         void ButtonViewSource_Click(object sender, RoutedEventArgs e)

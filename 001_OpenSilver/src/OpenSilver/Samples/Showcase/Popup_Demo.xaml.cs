@@ -15,5 +15,10 @@ namespace OpenSilver.Samples.Showcase
             buttonOpen.Click += (s, e) => MyPopup.IsOpen = true;
             buttonClose.Click += (s, e) => MyPopup.IsOpen = false;
         }
+
+        private void ButtonViewSource_Click(object sender, RoutedEventArgs e)
+        {
+            ViewSourceHelper.ShowSource(this);
+        }
     }
 }

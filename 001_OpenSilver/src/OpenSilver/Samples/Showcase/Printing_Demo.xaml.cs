@@ -1,4 +1,6 @@
+using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Printing;
 
 namespace OpenSilver.Samples.Showcase
 {
@@ -7,6 +9,18 @@ namespace OpenSilver.Samples.Showcase
         public Printing_Demo()
         {
             this.InitializeComponent();
+        }
+
+        private void ButtonViewSource_Click(object sender, RoutedEventArgs e)
+        {
+            ViewSourceHelper.ShowSource(this);
+        }
+
+        private void ButtonPrint_Click(object sender, RoutedEventArgs e)
+        {
+            PrintDocument document = new PrintDocument();
+            document.PrintPage += (s, args) => args.PageVisual = InvoiceToPrint;
+            document.Print("Invoice");
         }
     }
 }

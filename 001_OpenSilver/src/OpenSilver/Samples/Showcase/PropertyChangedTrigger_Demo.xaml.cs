@@ -12,5 +12,15 @@ namespace OpenSilver.Samples.Showcase
             // Loads the XAML, including the triggers that recolor the border.
             this.InitializeComponent();
         }
+
+        private void ButtonViewSource_Click(object sender, RoutedEventArgs e)
+        {
+            ViewSourceHelper.ShowSource(this);
+        }
+
+        private void ButtonToggleBorderText_Click(object sender, RoutedEventArgs e)
+        {
+            borderText.Text = borderText.Text == "Yellow" ? "Orange" : "Yellow";
+        }
     }
 }

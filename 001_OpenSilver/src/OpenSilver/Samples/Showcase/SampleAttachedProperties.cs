@@ -19,6 +19,6 @@ namespace OpenSilver.Samples.Showcase
         }
 
         public static readonly DependencyProperty AriaLabelProperty =
-            DependencyProperty.RegisterAttached("AriaLabel", typeof(string), typeof(SampleAttachedProperties), new PropertyMetadata(null));
+            DependencyProperty.RegisterAttached("AriaLabel", typeof(string), typeof(SampleAttachedProperties), new PropertyMetadata(AttachedPropertiesWithMethodToUpdateDom.SetAriaLabelOfDomElement));
     }
 }

@@ -12,5 +12,10 @@ namespace OpenSilver.Samples.Showcase
             // Builds the card from its XAML; without this call it renders empty.
             this.InitializeComponent();
         }
+
+        private void ButtonViewSource_Click(object sender, RoutedEventArgs e)
+        {
+            ViewSourceHelper.ShowSource(this);
+        }
     }
 }

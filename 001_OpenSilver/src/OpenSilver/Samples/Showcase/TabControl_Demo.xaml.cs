@@ -18,5 +18,10 @@ namespace OpenSilver.Samples.Showcase
             // afterwards.
             this.InitializeComponent();
         }
+
+        private void ButtonViewSource_Click(object sender, RoutedEventArgs e)
+        {
+            ViewSourceHelper.ShowSource(this);
+        }
     }
 }

@@ -17,5 +17,10 @@ namespace OpenSilver.Samples.Showcase
             // resources.
             this.InitializeComponent();
         }
+
+        private void ButtonViewSource_Click(object sender, RoutedEventArgs e)
+        {
+            ViewSourceHelper.ShowSource(this);
+        }
     }
 }
