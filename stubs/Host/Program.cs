@@ -277,7 +277,7 @@ namespace Host
             };
             if (!string.IsNullOrEmpty(text)) line += " \"" + text.Replace("\n", "\\n") + "\"";
             if (d is Border b && b.Background is SolidColorBrush brush) line += " Background=" + brush.Color;
-            if (d is UIElement el && OpenSilver.Interop.GetDiv(el) is DotNetForHtml5.INTERNAL_HtmlDomElementReference div)
+            if (DotNetForHtml5.INTERNAL_HtmlDomElementReference.IfMade(d) is DotNetForHtml5.INTERNAL_HtmlDomElementReference div)
                 foreach (var attribute in div.Attributes) line += " " + attribute.Key + "=\"" + attribute.Value + "\"";
             if (d is ToggleButton tb) line += " IsChecked=" + (tb.IsChecked?.ToString() ?? "null");
             if (d is Selector s) line += " SelectedIndex=" + s.SelectedIndex;

@@ -82,6 +82,10 @@ namespace DotNetForHtml5
 
         internal static INTERNAL_HtmlDomElementReference Of(DependencyObject element)
             => element == null ? null : elements.GetValue(element, e => new INTERNAL_HtmlDomElementReference("id" + ++count));
+
+        /// <summary>The element's reference if a script or GetDiv has made it, else null (the host reads it without making one).</summary>
+        public static INTERNAL_HtmlDomElementReference IfMade(DependencyObject element)
+            => elements.TryGetValue(element, out var made) ? made : null;
     }
 
     public static partial class INTERNAL_VisualTreeManager
