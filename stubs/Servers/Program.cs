@@ -11,12 +11,16 @@ namespace Servers
         {
             int soapPort = ServerSettings.SoapToDoServicePort;
             int echoPort = ServerSettings.WebSocketEchoPort;
+            int restPort = ServerSettings.RestToDoServicePort;
             using var soap = new ToDoSoapServer(soapPort);
             using var echo = new EchoWebSocketServer(echoPort);
+            using var rest = new ToDoRestServer(restPort);
             soap.Start();
             echo.Start();
+            rest.Start();
             Console.WriteLine("SOAP to-do service on http://127.0.0.1:" + soapPort + "/ToDoService.svc");
             Console.WriteLine("WebSocket echo service on ws://127.0.0.1:" + echoPort + "/echo");
+            Console.WriteLine("REST to-do service on http://127.0.0.1:" + restPort + "/api/todos");
             var stop = new ManualResetEventSlim();
             Console.CancelKeyPress += (s, e) => { e.Cancel = true; stop.Set(); };
             stop.Wait();

@@ -20,8 +20,12 @@ namespace OpenSilver.Samples.Showcase
 
         public static int WebSocketEchoPort => settings.Value.GetProperty("WebSocketEchoPort").GetInt32();
 
+        public static int RestToDoServicePort => settings.Value.GetProperty("RestToDoServicePort").GetInt32();
+
         public static Uri SoapToDoServiceAddress => new Uri("http://127.0.0.1:" + SoapToDoServicePort + "/ToDoService.svc");
 
         public static Uri WebSocketEchoAddress => new Uri("ws://127.0.0.1:" + WebSocketEchoPort + "/echo");
+
+        public static Uri RestToDoServiceAddress => new Uri("http://127.0.0.1:" + RestToDoServicePort + "/api/todos");
     }
 }
