@@ -53,6 +53,46 @@ namespace Showcase.Tests
         }
 
         [Fact]
+        public void RestToDosAreCreatedUpdatedDeletedAndRefreshed()
+        {
+            using var server = new ToDoRestServer(ServerSettings.RestToDoServicePort);
+            server.Start();
+            var card = TestApp.Open<REST_WebClient_Demo>();
+            foreach (var text in new[] { "Buy milk", "Walk the dog" })
+            {
+                card.RestToDoTextBox.Text = text;
+                TestApp.Click(card, "Create");
+                Assert.True(TestApp.WaitFor(() => RestToDos(card).Contains(text)));
+            }
+            card.RestToDoTextBox.Text = "Buy bread";
+            TestApp.Click(card, "Update");
+            Assert.True(TestApp.WaitFor(() => RestToDos(card).SequenceEqual(new[] { "Buy bread", "Walk the dog" })));
+            TestApp.Tree(card).OfType<Button>().Last(b => (string)b.Content == "Delete").PerformClick();
+            Assert.True(TestApp.WaitFor(() => RestToDos(card).SequenceEqual(new[] { "Buy bread" })));
+
+            var other = TestApp.Open<REST_WebClient_Demo>();
+            TestApp.Click(other, "Refresh the list");
+            Assert.True(TestApp.WaitFor(() => RestToDos(other).SequenceEqual(new[] { "Buy bread" })));
+        }
+
+        [Fact]
+        public void RestEmptyDescriptionCreatesNothing()
+        {
+            using var server = new ToDoRestServer(ServerSettings.RestToDoServicePort);
+            server.Start();
+            var card = TestApp.Open<REST_WebClient_Demo>();
+            card.RestToDoTextBox.Text = "";
+            TestApp.Click(card, "Create");
+            TestApp.Pump(300);
+            TestApp.Click(card, "Refresh the list");
+            Assert.True(TestApp.WaitFor(() => card.RestToDosItemsControl.ItemsSource != null));
+            Assert.Empty(RestToDos(card));
+        }
+
+        static string[] RestToDos(REST_WebClient_Demo card)
+            => card.RestToDosItemsControl.ItemsSource?.Cast<RestToDo>().Select(t => t.Description).ToArray() ?? new string[0];
+
+        [Fact]
         public void WebSocketCallShowsTheEchoedMessage()
         {
             using var server = new EchoWebSocketServer(ServerSettings.WebSocketEchoPort);
