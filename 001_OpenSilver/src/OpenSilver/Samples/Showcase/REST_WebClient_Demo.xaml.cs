@@ -43,14 +43,14 @@ namespace OpenSilver.Samples.Showcase
 
         void RefreshList()
         {
-            var webClient = new WebClient(); // Its Completed events come back on the dispatcher, whichever thread raises them.
-            webClient.DownloadStringCompleted += (s, e) => Dispatcher.BeginInvoke(() =>
+            var webClient = new WebClient();
+            webClient.DownloadStringCompleted += (s, e) =>
             {
                 if (e.Error == null) // A failed call leaves the list as it was.
                 {
                     RestToDosItemsControl.ItemsSource = JsonSerializer.Deserialize<List<RestToDo>>(e.Result);
                 }
-            });
+            };
             webClient.DownloadStringAsync(ServerSettings.RestToDoServiceAddress);
         }
 
@@ -58,13 +58,13 @@ namespace OpenSilver.Samples.Showcase
         {
             var webClient = new WebClient();
             webClient.Headers[HttpRequestHeader.ContentType] = "application/json";
-            webClient.UploadStringCompleted += (s, e) => Dispatcher.BeginInvoke(() =>
+            webClient.UploadStringCompleted += (s, e) =>
             {
                 if (e.Error == null)
                 {
                     RefreshList();
                 }
-            });
+            };
             webClient.UploadStringAsync(new Uri(ServerSettings.RestToDoServiceAddress + path), method, JsonSerializer.Serialize(toDo));
         }
 
