@@ -100,7 +100,7 @@ public sealed partial class ǀǀOpensilverǀǀSamplesǀǀShowcaseǀǀComponentǀ
         commonStates.Name = "CommonStates";
         RuntimeHelpers.XamlContext_RegisterName(xamlContext, "CommonStates", commonStates);
         commonStates.States.Add(State("Normal",
-            Animate("InnerBorder", "Background", Frame("#FFE2E2E2"))));
+            Animate("InnerBorder", "Background", Frame(TemplateBinding("Background")))));
         // MouseOver and Pressed give InnerBorder the button's own Background, so it matches
         // OuterBorder.
         commonStates.States.Add(State("MouseOver",

@@ -57,10 +57,11 @@ public class AppDictionaryTests
     }
 
     [Fact]
-    public void ToggleButtonStyleCheckedGivesInnerBorderTheAccentOfItsBackground()
+    public void ToggleButtonStyleShowsItsBackgroundAtRestAndItsAccentWhenChecked()
     {
         var toggle = new ToggleButton { Background = new SolidColorBrush(Color.FromArgb(255, 100, 200, 50)) };
         var scope = Templated("MaterialDesign_ToggleButton_Style", toggle);
+        Assert.Equal(Color.FromArgb(255, 100, 200, 50), ((SolidColorBrush)((Border)scope.FindName("InnerBorder")).Background).Color);
         toggle.PerformClick();
         Assert.Equal(Color.FromArgb(255, 80, 160, 40), ((SolidColorBrush)((Border)scope.FindName("InnerBorder")).Background).Color);
     }
