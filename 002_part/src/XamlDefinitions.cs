@@ -195,10 +195,7 @@ public sealed partial class ǀǀOpensilverǀǀControlsǀǀDataǀǀDataformǀǀTo
 		__ParentInstance_28.Margin = global::OpenSilver.Internal.Xaml.RuntimeHelpers.GetPropertyValue<global::System.Windows.Thickness>(typeof(global::System.Windows.Controls.Border), "Margin", @"1", () => { return new global::System.Windows.Thickness(1); });
 		__ParentInstance_28.Opacity = global::OpenSilver.Internal.Xaml.RuntimeHelpers.GetPropertyValue<global::System.Double>(typeof(global::System.Windows.Controls.Border), "Opacity", @"0", () => { return 0d; });
 		{
-			global::System.Windows.TemplateBindingExtension __TemplateBindingExtension_29 = global::OpenSilver.Internal.Xaml.RuntimeHelpers.XamlContext_WriteStartObject<global::System.Windows.TemplateBindingExtension>(xamlContext_31fa1f056cef4a2ea50c1bd9965fc639, new global::System.Windows.TemplateBindingExtension());
-			__TemplateBindingExtension_29.DependencyPropertyName = @"Background";
-			global::OpenSilver.Internal.Xaml.RuntimeHelpers.XamlContext_WriteEndObject(xamlContext_31fa1f056cef4a2ea50c1bd9965fc639);
-			__ParentInstance_28.SetValue(global::System.Windows.Controls.Border.BackgroundProperty, __TemplateBindingExtension_29.ProvideValue(new global::System.ServiceProvider(templateOwner_ControlTemplate_9ccb94811eaf4c01ab42f4f5e815e3e0, null)));
+			__ParentInstance_28.Background = global::OpenSilver.Internal.Xaml.RuntimeHelpers.GetPropertyValue<global::System.Windows.Media.Brush>(typeof(global::System.Windows.Controls.Border), "Background", @"#00FFFFFF", () => { return new global::System.Windows.Media.SolidColorBrush(global::System.Windows.Media.Color.FromArgb((byte)0, (byte)255, (byte)255, (byte)255)); });
 		}
 		;
 		{
