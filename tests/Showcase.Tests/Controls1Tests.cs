@@ -28,7 +28,7 @@ public class Controls1Tests
     [Fact]
     public void EveryCardsViewSourceShowsItsOwnXaml()
     {
-        // File_Open's button shows its file (JOBS) and REST's is its own issue's.
+        // File_Open's button shows its file, not its source; the REST card is left out with it.
         var shown = new System.Collections.Generic.List<string>();
         void Check<T>() where T : UIElement, new()
         {
