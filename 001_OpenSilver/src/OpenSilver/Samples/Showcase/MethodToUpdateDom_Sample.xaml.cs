@@ -45,8 +45,7 @@ namespace OpenSilver.Samples.Showcase
              {
 #if OPENSILVER
                  // This bit of code is generic and used when the attached property is used on a textblock control
-                 var textBlockOrBlock = o;
-                 INTERNAL_HtmlDomElementReference textBlockOrBlockDomElement = (INTERNAL_HtmlDomElementReference)INTERNAL_VisualTreeManager.GetContainerElement(textBlockOrBlock);
+                 INTERNAL_HtmlDomElementReference textBlockOrBlockDomElement = (INTERNAL_HtmlDomElementReference)INTERNAL_VisualTreeManager.GetContainerElement(o);
                  if (e.NewValue != null)
                      Interop.ExecuteJavaScript(@"$0.setAttribute('aria-label', $1);", textBlockOrBlockDomElement, e.NewValue);
 #endif
